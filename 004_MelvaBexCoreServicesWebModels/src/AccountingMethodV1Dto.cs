@@ -1,0 +1,12 @@
+using System.Runtime.Serialization;
+
+namespace MelvaBex.CoreServices.Web.Models
+{
+    /// <summary>
+    /// Adds no members and differs from its base only in contract name.
+    /// </summary>
+    [DataContract(Name = "AccountingMethod", Namespace = "http://coreapi.example/api/core/v1")]
+    public class AccountingMethodV1Dto : EnumerationV1Dto
+    {
+    }
+}

@@ -1,0 +1,68 @@
+using MelvaBex.Bcl.Resources;
+using JetBrains.Annotations;
+using System;
+using System.ComponentModel.DataAnnotations;
+using System.Diagnostics.CodeAnalysis;
+using System.Security.Principal;
+using System.Web.Extensions.Localization;
+using System.Xml.Serialization;
+using System.Linq;
+using System.CodeDom.Compiler;
+using MelvaBex.Bcl;
+
+namespace MelvaBex.CoreServices.Web.Models.Captions
+{
+    /// <summary>
+    /// Contains Captions used in the MelvaBex.CoreServices.Web.Models.CleanupPaymentDetailV1Dto
+    /// class.
+    /// </summary>
+    /// <seealso cref="MelvaBex.CoreServices.Web.Models.CleanupPaymentDetailV1Dto"/>
+    [GeneratedCode("This is marked as generated to exclude from code analysis", "")]
+    public static class CleanupPaymentDetailV1DtoCaptions
+    {
+        /// <summary>
+        /// <para>
+        /// Caption of the class
+        /// </para>
+        /// </summary>
+        /// <value>
+        /// <para>
+        /// Cleanup Payment Detail.
+        /// </para>
+        /// </value>
+        public static readonly Caption ClassOne = new Caption("Core.Captions.CleanupPaymentDetail.ClassOne","Cleanup Payment Detail");
+
+        /// <summary>
+        /// <para>
+        /// Caption of the class's plural
+        /// </para>
+        /// </summary>
+        /// <value>
+        /// <para>
+        /// Cleanup Payment Details.
+        /// </para>
+        /// </value>
+        public static readonly Caption ClassOther = new Caption("Core.Captions.CleanupPaymentDetail.ClassOther","Cleanup Payment Details");
+
+        /// <summary>
+        /// Caption for the CleanupPaymentDetailV1Dto.SourceId
+        /// property.
+        /// </summary>
+        public static readonly Caption SourceId = new Caption("Core.Captions.CleanupPaymentDetail.SourceId","Source ID");
+
+        /// <summary>
+        /// Caption for the CleanupPaymentDetailV1Dto.SourceType
+        /// property.
+        /// </summary>
+        public static readonly Caption SourceType = new Caption("Core.Captions.CleanupPaymentDetail.SourceType","Source Type");
+
+        /// <summary>
+        /// Caption for the
+        /// CleanupPaymentDetailV1Dto.OnlinePaymentId property.
+        /// </summary>
+        public static readonly Caption OnlinePaymentId = new Caption("Core.Captions.CleanupPaymentDetail.OnlinePaymentId","Online Payment ID");
+
+    }
+
+
+}

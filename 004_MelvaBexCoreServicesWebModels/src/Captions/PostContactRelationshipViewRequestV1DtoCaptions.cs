@@ -1,0 +1,32 @@
+using MelvaBex.Bcl.Core.Enums;
+using MelvaBex.Bcl.Resources;
+using MelvaBex.Bcl.StringResources;
+using System.CodeDom.Compiler;
+namespace MelvaBex.CoreServices.Web.Models.Captions
+{
+	[GeneratedCode(
+		"This is marked as generated to exclude from code analysis",
+		"")]
+	public static class PostContactRelationshipViewRequestV1DtoCaptions
+	{
+		public static readonly Caption ClassOne = new Caption(
+			"Core.Captions.PostContactRelationshipViewRequest.ClassOne",
+			"Contact Relationship View Request");
+
+		public static readonly Caption ClassOther = new Caption(
+			"Core.Captions.PostContactRelationshipViewRequest.ClassOther",
+			"Contact Relationship View Requests");
+
+		public static readonly Caption FilterSearchSort = new Caption(
+			"Core.Captions.PostContactRelationshipViewRequest.FilterSearchSort",
+			"Filter Search Sort");
+
+		public static readonly Caption PagingDataRequest = new Caption(
+			"Core.Captions.PostContactRelationshipViewRequest.PagingDataRequest",
+			"Paging Data");
+
+		public static readonly Caption Expand = new Caption(
+			"Core.Captions.PostContactRelationshipViewRequest.Expand",
+			"Expand");
+	}
+}

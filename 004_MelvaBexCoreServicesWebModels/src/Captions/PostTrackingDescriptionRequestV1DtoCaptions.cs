@@ -1,0 +1,37 @@
+using MelvaBex.Bcl.Resources;
+using System.CodeDom.Compiler;
+
+namespace MelvaBex.CoreServices.Web.Models.Captions
+{
+	/// <summary>
+	/// Field captions used by the <see cref="PostTrackingDescriptionRequest"/> element.
+	/// </summary>
+    [GeneratedCode("This is marked as generated to exclude from code analysis", "")]
+	public static class PostTrackingDescriptionRequestV1DtoCaptions
+    {
+		/// <summary>
+		/// The class name caption key is <c>Core.Captions.PostTrackingDescriptionRequest.ClassOne</c>. Defaults to <c>"Tracking Description View Request"</c> if a value could not be resolved. 
+		/// </summary>
+		public static readonly Caption ClassOne = new Caption("Core.Captions.PostTrackingDescriptionRequest.ClassOne", "Tracking Description View Request");
+		
+		/// <summary>
+		/// The class name caption key is <c>Core.Captions.PostTrackingDescriptionRequest.ClassOther</c>. Defaults to <c>"Tracking Description View Requests"</c> if a value could not be resolved. 
+		/// </summary>
+		public static readonly Caption ClassOther = new Caption("Core.Captions.PostTrackingDescriptionRequest.ClassOther", "Tracking Description View Requests");
+
+		/// <summary>
+		/// The caption key is <c>Core.Captions.PostTrackingDescriptionRequest.FilterSearchSort</c>. Defaults to <c>"Filter Search Sort"</c> if a value could not be resolved. 
+		/// </summary>
+		public static readonly Caption FilterSearchSort = new Caption("Core.Captions.PostTrackingDescriptionRequest.FilterSearchSort", "Filter Search Sort");
+		
+		/// <summary>
+		/// The caption key is <c>Core.Captions.PostTrackingDescriptionRequest.PagingDataRequest</c>. Defaults to <c>"Paging Data"</c> if a value could not be resolved. 
+		/// </summary>
+		public static readonly Caption PagingDataRequest = new Caption("Core.Captions.PostTrackingDescriptionRequest.PagingDataRequest", "Paging Data");
+		
+		/// <summary>
+		/// The caption key is <c>Core.Captions.PostTrackingDescriptionRequest.Expand</c>. Defaults to <c>"Expand"</c> if a value could not be resolved. 
+		/// </summary>
+		public static readonly Caption Expand = new Caption("Core.Captions.PostTrackingDescriptionRequest.Expand", "Expand");
+	}
+}

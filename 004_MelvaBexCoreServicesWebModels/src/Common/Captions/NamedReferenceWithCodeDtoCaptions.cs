@@ -1,0 +1,34 @@
+using System.CodeDom.Compiler;
+using System.Diagnostics.CodeAnalysis;
+using MelvaBex.Bcl.Resources;
+
+namespace MelvaBex.CoreServices.Web.Models.Common.Captions
+{
+	/// <summary>
+	/// Captions for NamedReferenceWithCodeDto.
+	/// </summary>
+	[GeneratedCode("This is marked as generated to exclude from code analysis", "")]
+	public static class NamedReferenceWithCodeDtoCaptions
+	{
+		/// <summary>
+		/// Single title.
+		/// </summary>
+		public static readonly Caption ClassOne = new Caption("Core.Captions.NamedReferenceWithCode.ClassOne", "Named Reference");
+		/// <summary>
+		/// Plural title.
+		/// </summary>
+		public static readonly Caption ClassOther = new Caption("Core.Captions.NamedReferenceWithCode.ClassOther", "Named References");
+		/// <summary>
+		/// Title for "Id" property.
+		/// </summary>
+		public static readonly Caption Id = new Caption("Core.Captions.NamedReferenceWithCode.Id", "ID");
+		/// <summary>
+		/// Title for "Code" property.
+		/// </summary>
+		public static readonly Caption Code = new Caption("Core.Captions.NamedReferenceWithCode.Code", "Code");
+		/// <summary>
+		/// Title for "Name" property.
+		/// </summary>
+		public static readonly Caption Name = new Caption("Core.Captions.NamedReferenceWithCode.Name", "Name");
+	}
+}

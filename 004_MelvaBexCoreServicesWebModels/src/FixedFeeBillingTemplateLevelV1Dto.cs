@@ -1,0 +1,12 @@
+using System.Runtime.Serialization;
+
+namespace MelvaBex.CoreServices.Web.Models
+{
+    /// <summary>
+    /// Adds no members and differs from its base only in contract name.
+    /// </summary>
+    [DataContract(Name = "FixedFeeBillingTemplateLevel", Namespace = "http://coreapi.example/api/core/v1")]
+    public class FixedFeeBillingTemplateLevelV1Dto : EnumerationV1Dto
+    {
+    }
+}

@@ -1,0 +1,26 @@
+using MelvaBex.CoreServices.Web.Models.Common;
+using System.Runtime.Serialization;
+
+
+namespace MelvaBex.CoreServices.Web.Models
+{
+#pragma warning disable CS1591
+
+    /// <summary>
+    /// List request for the receivables summary, limited to filter and paging.
+    /// </summary>
+    [DataContract]
+    public class PostAccountsReceivableSummaryRequestV1Dto
+    {
+
+
+        [DataMember(Name = "filterSearchSort")]
+        public MelvaBex.CoreServices.Web.Models.Common.FilterSearchSortRequest FilterSearchSort { get; set; }
+        [DataMember(Name = "pagingDataRequest")]
+        public MelvaBex.CoreServices.Web.Models.Common.PagingDataRequest PagingDataRequest { get; set; }
+
+    }
+
+
+
+}

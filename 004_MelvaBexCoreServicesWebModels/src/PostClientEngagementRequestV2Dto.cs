@@ -1,0 +1,23 @@
+using MelvaBex.CoreServices.Web.Models.Common;
+using System.Runtime.Serialization;
+
+
+namespace MelvaBex.CoreServices.Web.Models
+{
+#pragma warning disable CS1591
+
+    /// <summary>
+    /// Version 2 engagement list request; it keeps only filter and paging data.
+    /// </summary>
+    [DataContract]
+    public class PostClientEngagementRequestV2Dto
+    {
+        [DataMember(Name = "filterSearchSort")]
+        public MelvaBex.CoreServices.Web.Models.Common.FilterSearchSortRequest FilterSearchSort { get; set; }
+        [DataMember(Name = "pagingDataRequest")]
+        public MelvaBex.CoreServices.Web.Models.Common.PagingDataRequest PagingDataRequest { get; set; }
+    }
+
+
+
+}

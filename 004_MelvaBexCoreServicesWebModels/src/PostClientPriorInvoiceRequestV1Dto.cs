@@ -1,0 +1,24 @@
+using System.Runtime.Serialization;
+using MelvaBex.CoreServices.Web.Models.Common;
+
+namespace MelvaBex.CoreServices.Web.Models {
+    
+    /// <summary>
+    /// POST body for client prior invoice request.
+    /// </summary>
+    [DataContract]
+	public class PostClientPriorInvoiceRequestV1Dto {
+        
+        /// <summary>
+        /// Custom filter / search / sort
+        /// </summary>
+        [DataMember(Name = "filterSearchSort")]
+        public FilterSearchSortRequest FilterSearchSort { get; set; }
+        
+        /// <summary>
+        /// Required paging arguments.
+        /// </summary>
+        [DataMember(Name = "pagingDataRequest")]
+        public PagingDataRequest PagingDataRequest { get; set; }
+    }
+}

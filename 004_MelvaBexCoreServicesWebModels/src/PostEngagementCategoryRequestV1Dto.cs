@@ -1,0 +1,27 @@
+using MelvaBex.CoreServices.Web.Models.Common;
+using System.Runtime.Serialization;
+
+
+namespace MelvaBex.CoreServices.Web.Models
+{
+#pragma warning disable CS1591
+
+    /// <summary>
+    /// List request for engagement categories; only filter and paging are accepted, with no expand
+    /// option.
+    /// </summary>
+    [DataContract]
+    public class PostEngagementCategoryRequestV1Dto
+    {
+
+
+        [DataMember(Name = "filterSearchSort")]
+        public MelvaBex.CoreServices.Web.Models.Common.FilterSearchSortRequest FilterSearchSort { get; set; }
+        [DataMember(Name = "pagingDataRequest")]
+        public MelvaBex.CoreServices.Web.Models.Common.PagingDataRequest PagingDataRequest { get; set; }
+
+    }
+
+
+
+}

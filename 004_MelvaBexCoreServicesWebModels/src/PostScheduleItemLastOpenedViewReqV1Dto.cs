@@ -1,0 +1,45 @@
+using System.Runtime.Serialization;
+using MelvaBex.CoreServices.Web.Models.Common;
+
+namespace MelvaBex.CoreServices.Web.Models {
+
+    /// <summary>
+    /// POST body for last opened schedule list view.
+    /// </summary>
+    [DataContract]
+    public class PostScheduleItemLastOpenedViewReqV1Dto {
+
+        /// <summary>
+        /// Custom filter / search / sort
+        /// </summary>
+        [DataMember(Name = "filterSearchSort")]
+        public FilterSearchSortRequest FilterSearchSort { get; set; }
+        
+        /// <summary>
+        /// Required paging arguments.
+        /// </summary>
+        [DataMember(Name = "pagingDataRequest")]
+        public PagingDataRequest PagingDataRequest { get; set; }
+
+        /// <summary>
+        /// Which sub-objects to return (CSV): ScheduledWork
+        /// </summary>
+        [DataMember(Name = "expand")]
+        [PropertyStringLengthUnlimited]
+        public string Expand { get; set; }
+
+        /// <summary>
+        /// Comma-separated values for options of the overall use pattern to be applied to this request.
+        /// </summary>
+        [DataMember(Name = "filterByAppTypeId")]
+        [PropertyStringLengthUnlimited]
+        public string FilterByAppTypeId { get; set; }
+
+        /// <summary>
+        /// Comma-separated values for options of the overall use pattern to be applied to this request.
+        /// </summary>
+        [PropertyStringLengthUnlimited]
+        [DataMember(Name = "frp")]
+        public string Frp { get; set; }
+    }
+}

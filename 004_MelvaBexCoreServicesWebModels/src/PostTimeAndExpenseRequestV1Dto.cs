@@ -1,0 +1,31 @@
+using System.Runtime.Serialization;
+using MelvaBex.CoreServices.Web.Models.Common;
+
+namespace MelvaBex.CoreServices.Web.Models {
+
+    /// <summary>
+    /// POST body for time and expense service.
+    /// </summary>
+    [DataContract]
+    public class PostTimeAndExpenseRequestV1Dto {
+
+        /// <summary>
+        /// Custom filter / search / sort
+        /// </summary>
+        [DataMember(Name = "filterSearchSort")]
+        public FilterSearchSortRequest FilterSearchSort { get; set; }
+        
+        /// <summary>
+        /// Required paging arguments.
+        /// </summary>
+        [DataMember(Name = "pagingDataRequest")]
+        public PagingDataRequest PagingDataRequest { get; set; }
+        
+        /// <summary>
+        /// Which sub-objects to return (CSV): Task, Project.
+        /// </summary>
+        [DataMember(Name = "expand")]
+        [PropertyStringLengthUnlimited]
+        public string Expand { get; set; }
+    }
+}

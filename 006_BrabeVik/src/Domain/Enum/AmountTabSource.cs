@@ -1,0 +1,14 @@
+namespace BrabeVik.Domain.Enum
+{
+    /// <summary>
+    /// Kind of amount source.
+    /// </summary>
+    public enum AmountTabSource
+    {
+        Account,
+        NetIncome,
+        AccountGrouping,
+        TaxGroupingSchedule
+    }
+
+}

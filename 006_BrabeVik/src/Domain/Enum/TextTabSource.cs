@@ -1,0 +1,14 @@
+namespace BrabeVik.Domain.Enum
+{
+    /// <summary>
+    /// Source of text details.
+    /// </summary>
+    public enum TextTabSource
+    {
+        Binder,
+        Contact,
+        WorkpaperProperties,
+        Firm,
+        Client
+    }
+}

@@ -1,0 +1,10 @@
+namespace BrabeVik.Helpers
+{
+    /// <summary>
+    /// Named text replacements.
+    /// </summary>
+    public enum PredefinedReplacement
+    {
+        Quotes, 
+    }
+}

@@ -1,0 +1,10 @@
+namespace ObreZo.Dto
+{
+    /// <summary>
+    /// Employee responsible for a scheduled item, by id only.
+    /// </summary>
+    public class ResponsibleEmployeeDto
+    {
+        public string Id { get; set; }
+    }
+}

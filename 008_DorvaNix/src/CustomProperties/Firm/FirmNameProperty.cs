@@ -1,0 +1,26 @@
+using DorvaNix.Attributes;
+using DorvaNix.Domain.Contracts;
+using Microsoft.Office.Core;
+using DorvaNix.Document.Libraries.Legacy;
+
+namespace DorvaNix.CustomProperties.Firm
+{
+    /// <summary>
+    /// Registers the firm name as a string typed document property with no value given in the
+    /// attribute.
+    /// </summary>
+    [RegisterCustomDocumentProperty("Firm_Name", MsoDocProperties.msoPropertyTypeString,
+        null
+    )]
+    public sealed class FirmNameProperty : ICustomProperty
+    {
+        public object Value { get; set; }
+        /// <summary>
+        /// Updates are passed to the shared utility together with this instance.
+        /// </summary>
+        public void Update(object value, string propertyIdentity)
+        {
+            CustomDocumentPropertyUtil.ProcessUpdate(value, propertyIdentity, this);
+        }
+    }
+}

@@ -1,0 +1,29 @@
+using DorvaNix.Attributes;
+using DorvaNix.Domain.Contracts;
+using Microsoft.Office.Core;
+using DorvaNix.Document.Libraries.Legacy;
+
+namespace DorvaNix.CustomProperties.Firm
+{
+    /// <summary>
+    /// Registers the firm web address as a string typed document property with no value given in
+    /// the attribute.
+    /// </summary>
+    [RegisterCustomDocumentProperty(
+        "Firm_Web_Url",
+        MsoDocProperties.msoPropertyTypeString,
+        null
+    )]
+    public class FirmWebUrlProperty : ICustomProperty
+    {
+        public object Value { get; set; }
+
+        /// <summary>
+        /// Updates are passed to the shared utility together with this instance.
+        /// </summary>
+        public void Update(object value, string propertyIdentity)
+        {
+            CustomDocumentPropertyUtil.ProcessUpdate(value, propertyIdentity, this);
+        }
+    }
+}
