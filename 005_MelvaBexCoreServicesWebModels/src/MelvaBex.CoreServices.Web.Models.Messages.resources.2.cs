@@ -1,5 +1,5 @@
 namespace MelvaBex.CoreServices.Web.Models {
-    public class __UESCAPED__MelvaBex_u002eCoreServices_u002eWeb_u002eModels_en_AU : global::GNU.Gettext.GettextResourceSet {
+    public partial class __UESCAPED__MelvaBex_u002eCoreServices_u002eWeb_u002eModels_en_AU : global::GNU.Gettext.GettextResourceSet {
         
         /// <summary>
         /// Returns a new empty table on each call, since this en_AU set defines no plural message

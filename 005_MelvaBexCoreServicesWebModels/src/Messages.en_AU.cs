@@ -2,7 +2,7 @@ namespace MelvaBex.CoreServices.Web.Models {
     /// <summary>
     /// Resource set for en_AU; holds only the plural rule, with no message entries.
     /// </summary>
-    public class __UESCAPED__MelvaBex_u002eCoreServices_u002eWeb_u002eModels_en_AU : global::GNU.Gettext.GettextResourceSet {
+    public partial class __UESCAPED__MelvaBex_u002eCoreServices_u002eWeb_u002eModels_en_AU : global::GNU.Gettext.GettextResourceSet {
         
         public __UESCAPED__MelvaBex_u002eCoreServices_u002eWeb_u002eModels_en_AU() {
         }

@@ -1,6 +1,6 @@
 namespace MelvaBex.CoreServices.Web.Models {
     // Specialized version of GetMsgidPluralTable() for this locale.
-    public class __UESCAPED__MelvaBex_u002eCoreServices_u002eWeb_u002eModels_es_AR : global::GNU.Gettext.GettextResourceSet {
+    public partial class __UESCAPED__MelvaBex_u002eCoreServices_u002eWeb_u002eModels_es_AR : global::GNU.Gettext.GettextResourceSet {
         /// <summary>
         /// Static, so callers need no instance; every call returns a new table, always empty for
         /// this locale.

@@ -5,7 +5,7 @@ namespace MelvaBex.CoreServices.Web.Models {
     /// <summary>
     ///   Provides access to a dynamic, cldr compliant, gettext message catalog.
     /// </summary>
-    public class @__UESCAPED__MelvaBex_u002eCoreServices_u002eWeb_u002eModels_nl_NL : global::GNU.Gettext.GettextResourceSet {
+    public partial class __UESCAPED__MelvaBex_u002eCoreServices_u002eWeb_u002eModels_nl_NL : global::GNU.Gettext.GettextResourceSet {
         
         /// <summary>
         /// Returns a new, always-empty table on each call, so this catalog has no plural msgid

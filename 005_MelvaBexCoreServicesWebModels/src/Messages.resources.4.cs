@@ -1,7 +1,7 @@
 using GNU.Gettext;
 namespace MelvaBex.CoreServices.Web.Models
 {
-    public class __UESCAPED__MelvaBex_u002eCoreServices_u002eWeb_u002eModels_es_AR: GettextResourceSet
+    public partial class __UESCAPED__MelvaBex_u002eCoreServices_u002eWeb_u002eModels_es_AR: GettextResourceSet
     {
         public __UESCAPED__MelvaBex_u002eCoreServices_u002eWeb_u002eModels_es_AR() { }
     	/// <summary>

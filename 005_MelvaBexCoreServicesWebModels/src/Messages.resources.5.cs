@@ -7,7 +7,7 @@ namespace MelvaBex.CoreServices.Web.Models
     /// <summary>
     /// Resource set for en_IN; the escaped name encodes the dotted namespace.
     /// </summary>
-    public class __UESCAPED__MelvaBex_u002eCoreServices_u002eWeb_u002eModels_en_IN : GettextResourceSet
+    public partial class __UESCAPED__MelvaBex_u002eCoreServices_u002eWeb_u002eModels_en_IN : GettextResourceSet
     {
         public __UESCAPED__MelvaBex_u002eCoreServices_u002eWeb_u002eModels_en_IN()
         {

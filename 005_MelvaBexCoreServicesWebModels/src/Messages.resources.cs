@@ -4,7 +4,7 @@ namespace MelvaBex.CoreServices.Web.Models {
     /// <summary>
     /// Dutch resource set; it overrides only the plural rule.
     /// </summary>
-    public class __UESCAPED__MelvaBex_u002eCoreServices_u002eWeb_u002eModels_nl_NL : GettextResourceSet {
+    public partial class __UESCAPED__MelvaBex_u002eCoreServices_u002eWeb_u002eModels_nl_NL : GettextResourceSet {
         public __UESCAPED__MelvaBex_u002eCoreServices_u002eWeb_u002eModels_nl_NL () {
         }
         /// <summary>

@@ -1,6 +1,6 @@
 namespace MelvaBex.CoreServices.Web.Models
 {
-	public class __UESCAPED__MelvaBex_u002eCoreServices_u002eWeb_u002eModels_en_CA : GNU.Gettext.GettextResourceSet
+	public partial class __UESCAPED__MelvaBex_u002eCoreServices_u002eWeb_u002eModels_en_CA : GNU.Gettext.GettextResourceSet
 	{
 		public __UESCAPED__MelvaBex_u002eCoreServices_u002eWeb_u002eModels_en_CA()
 		{

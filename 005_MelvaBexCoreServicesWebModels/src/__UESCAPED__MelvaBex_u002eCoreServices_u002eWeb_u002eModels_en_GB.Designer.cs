@@ -2,7 +2,7 @@ using GNU.Gettext;
 
 namespace MelvaBex.CoreServices.Web.Models
 {
-    public class __UESCAPED__MelvaBex_u002eCoreServices_u002eWeb_u002eModels_en_GB : GettextResourceSet
+    public partial class __UESCAPED__MelvaBex_u002eCoreServices_u002eWeb_u002eModels_en_GB : GettextResourceSet
     {
         public __UESCAPED__MelvaBex_u002eCoreServices_u002eWeb_u002eModels_en_GB()
         {

@@ -1,5 +1,5 @@
 namespace MelvaBex.CoreServices.Web.Models {
-    public class __UESCAPED__MelvaBex_u002eCoreServices_u002eWeb_u002eModels_pt_BR : global::GNU.Gettext.GettextResourceSet {
+    public partial class __UESCAPED__MelvaBex_u002eCoreServices_u002eWeb_u002eModels_pt_BR : global::GNU.Gettext.GettextResourceSet {
         
         public __UESCAPED__MelvaBex_u002eCoreServices_u002eWeb_u002eModels_pt_BR() {
         }
