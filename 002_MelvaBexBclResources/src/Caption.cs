@@ -26,7 +26,7 @@ namespace MelvaBex.Bcl.Resources
 		/// assembly. That assembly picks the gettext resource manager used to look up this caption.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public Caption(string context, string englishMessage, string englishPluralMessage = null)
+		public Caption(string context, string englishMessage, string englishPluralMessage = null, string removeWording = null)
 		{
 			_context = context;
 			_message = englishMessage;

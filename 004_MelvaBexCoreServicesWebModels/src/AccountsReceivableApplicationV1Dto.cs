@@ -31,7 +31,7 @@ namespace MelvaBex.CoreServices.Web.Models
         /// <summary>
         /// OriginalAmount
         /// </summary>
-        [PropertyDecimal(17, 2, null, null, NumberStyle.AllowOptionalMinusSign)]
+        [PropertyDecimal(17, 2, null, null, NumberStyle.Currency)]
         [DataMember(Name = "originalAmount", Order = 20)]
         public String OriginalAmount { get; set; }
 
@@ -46,7 +46,7 @@ namespace MelvaBex.CoreServices.Web.Models
         /// Balance
         /// </summary>
         [PropertyRequired]
-        [PropertyDecimal(17, 2, null, null, NumberStyle.AllowOptionalMinusSign)]
+        [PropertyDecimal(17, 2, null, null, NumberStyle.Currency)]
         [DataMember(Name = "balance", Order = 45)]
         public String Balance { get; set; }
 
@@ -54,7 +54,7 @@ namespace MelvaBex.CoreServices.Web.Models
         /// AppliedAmount
         /// </summary>
         [PropertyRequired]
-        [PropertyDecimal(17, 2, null, null, NumberStyle.AllowOptionalMinusSign)]
+        [PropertyDecimal(17, 2, null, null, NumberStyle.Currency)]
         [DataMember(Name = "appliedAmount", Order = 50)]
         public String AppliedAmount { get; set; }
 

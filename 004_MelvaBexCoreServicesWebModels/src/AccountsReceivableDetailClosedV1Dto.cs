@@ -9,11 +9,6 @@ namespace MelvaBex.CoreServices.Web.Models
   using Common;
 
   using NamedReferenceDto = MelvaBex.CoreServices.Web.Models.Common.NamedReferenceDto;
-  using PropertyDecimal = MelvaBex.CoreServices.Web.Models.Common.PropertyDecimal;
-  using PropertyGuidRefV1 = Common.PropertyStringAsGuidInReference;
-  using PropertyNumericRange = MelvaBex.CoreServices.Web.Models.Common.PropertyRange;
-  using PropertyRequired = MelvaBex.CoreServices.Web.Models.Common.PropertyRequired;
-  using PropertyStringLength = MelvaBex.CoreServices.Web.Models.Common.PropertyStringLength;
 
   /// <summary>
   /// The debugger view and ToString below show the same amounts in different orders, so read them

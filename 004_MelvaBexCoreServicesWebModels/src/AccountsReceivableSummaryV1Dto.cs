@@ -10,11 +10,6 @@ namespace MelvaBex.CoreServices.Web.Models
 
   using NamedReferenceDto = Common.NamedReferenceDto;
   using NamedReferenceWithCodeDto = Common.NamedReferenceWithCodeDto;
-  using PropertyDecimal = Common.PropertyDecimal;
-  using PropertyGuidRefV1 = Common.PropertyStringAsGuidInReference;
-  using PropertyNumericRange = Common.PropertyRange;
-  using PropertyRequired = Common.PropertyRequired;
-  using PropertyStringLength = Common.PropertyStringLength;
 
   /// <summary>
   /// Members here carry no Order, so the serializer decides their order on the wire.

@@ -93,14 +93,14 @@ namespace MelvaBex.CoreServices.Web.Models
         /// Identifies the default Unit Price to be used when the activity is used on an engagement transaction (such as a time entry).
         /// </summary>
         [PropertyRequired]
-        [PropertyDecimal(9, 4, "0", null, Bcl.Resources.NumberStyle.IntegerStyle)]
+        [PropertyDecimal(9, 4, "0", null, Bcl.Resources.NumberStyle.Currency)]
         [DataMember(Name = "unitPrice")]
         public string UnitPrice { get; set; }
         /// <summary>
         /// Identifies the default Unit Cost to be used when the activity is used on an engagement transaction (such as a time entry).
         /// </summary>
         [PropertyRequired]
-        [PropertyDecimal(9, 4, "0", null, Bcl.Resources.NumberStyle.IntegerStyle)]
+        [PropertyDecimal(9, 4, "0", null, Bcl.Resources.NumberStyle.Currency)]
         [DataMember(Name = "unitCost")]
         public string UnitCost { get; set; }
         /// <summary>
@@ -144,13 +144,13 @@ namespace MelvaBex.CoreServices.Web.Models
         /// <summary>
         /// Identifies a fixed currency amount to add to the item price and cost. Applicable only when using the Amount surcharge method.
         /// </summary>
-        [PropertyDecimal(9, 4, "0", "99999.99", Bcl.Resources.NumberStyle.IntegerStyle)]
+        [PropertyDecimal(9, 4, "0", "99999.99", Bcl.Resources.NumberStyle.Currency)]
         [DataMember(Name = "surchargeAmount")]
         public string SurchargeAmount { get; set; }
         /// <summary>
         /// Identifies a percentage amount to add to the item price and cost. Applicable only when using the Percent surcharge method.
         /// </summary>
-        [PropertyDecimal(9, 4, "0", "999.99", Bcl.Resources.NumberStyle.NumberStyle)]
+        [PropertyDecimal(9, 4, "0", "999.99", Bcl.Resources.NumberStyle.Number)]
         [DataMember(Name = "surchargePercent")]
         public string SurchargePercent { get; set; }
     }

@@ -76,13 +76,13 @@ namespace MelvaBex.CoreServices.Web.Models
 
         /// <remarks/>
         [PropertyRequired]
-        [PropertyDecimal(precision: 9, scale: 4, min: "0", numberStyle: MelvaBex.Bcl.Resources.NumberStyle.DigitsAndDecimalPoint)]
+        [PropertyDecimal(precision: 9, scale: 4, minValue: "0", numberStyle: MelvaBex.Bcl.Resources.NumberStyle.Currency)]
         [DataMember(Name = "unitPrice")]
         public string UnitPrice { get; set; }
 
         /// <remarks/>
         [PropertyRequired]
-        [PropertyDecimal(precision: 9, scale: 4, min: "0", numberStyle: MelvaBex.Bcl.Resources.NumberStyle.DigitsAndDecimalPoint)]
+        [PropertyDecimal(precision: 9, scale: 4, minValue: "0", numberStyle: MelvaBex.Bcl.Resources.NumberStyle.Currency)]
         [DataMember(Name = "unitCost")]
         public string UnitCost { get; set; }
 
@@ -113,12 +113,12 @@ namespace MelvaBex.CoreServices.Web.Models
         public NamedReferenceDto SurchargeMethod { get; set; }
 
         /// <remarks/>
-        [PropertyDecimal(precision: 9, scale: 4, min: "0", max: "99999.99",  numberStyle: MelvaBex.Bcl.Resources.NumberStyle.DigitsAndDecimalPoint)]
+        [PropertyDecimal(precision: 9, scale: 4, minValue: "0", maxValue: "99999.99", numberStyle: MelvaBex.Bcl.Resources.NumberStyle.Currency)]
         [DataMember(Name = "surchargeAmount")]
         public string SurchargeAmount { get; set; }
 
         /// <remarks/>
-        [PropertyDecimal(precision: 9, scale: 4, min: "0", max: "999.99", numberStyle: MelvaBex.Bcl.Resources.NumberStyle.DigitsOnly)]
+        [PropertyDecimal(precision: 9, scale: 4, minValue: "0", maxValue: "999.99", numberStyle: MelvaBex.Bcl.Resources.NumberStyle.Number)]
         [DataMember(Name = "surchargePercent")]
         public string SurchargePercent { get; set; }
     }

@@ -26,7 +26,7 @@ namespace MelvaBex.CoreServices.Web.Models
         /// amounts are not excluded by this attribute.
         /// </summary>
         [PropertyRequired]
-        [PropertyDecimal(17, 2, null, null, Bcl.Resources.NumberStyle.NoThousandsSeparator)]
+        [PropertyDecimal(17, 2, null, null, Bcl.Resources.NumberStyle.Currency)]
         [DataMember(Name = "amount")]
         public string Amount { get; set; }
 

@@ -26,7 +26,7 @@ namespace MelvaBex.CoreServices.Web.Models
         /// Amount
         /// </summary>
         [PropertyRequired]
-        [PropertyDecimal(17, 2, null, null, NumberStyle.AllowOptionalMinusSign)]
+        [PropertyDecimal(17, 2, null, null, NumberStyle.Currency)]
         [DataMember(Name = "amount", Order = 30)]
         public String Amount { get; set; }
 

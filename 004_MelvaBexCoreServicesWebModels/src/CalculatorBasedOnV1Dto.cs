@@ -16,7 +16,7 @@ namespace MelvaBex.CoreServices.Web.Models
         /// Path
         /// </summary>
         [PropertyRequired]
-        [PropertyIsLocation(allowPartial: true, allowEmpty: false)]
+        [PropertyIsLocation(false, false)]
         [DataMember(Name = "path", Order = 10)]
         public virtual String Path { get; set; }
 

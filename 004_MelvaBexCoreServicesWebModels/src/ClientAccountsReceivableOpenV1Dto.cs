@@ -117,7 +117,7 @@ namespace MelvaBex.CoreServices.Web.Models
         /// </summary>
         [DataMember(Name = "liveOpenAmount")]
         [PropertyReadOnly]
-        [PropertyDecimal(17, 2, null, null, Bcl.Resources.NumberStyle.AllowTrailingSign)]         
+        [PropertyDecimal(17, 2, null, null, Bcl.Resources.NumberStyle.Currency)]         
         public string LiveOpenAmount { get; set; }
 
         /// <summary>
@@ -125,7 +125,7 @@ namespace MelvaBex.CoreServices.Web.Models
         /// </summary>
         [DataMember(Name = "amount")]
         [PropertyReadOnly]
-        [PropertyDecimal(17, 2, null, null, Bcl.Resources.NumberStyle.AllowTrailingSign)]         
+        [PropertyDecimal(17, 2, null, null, Bcl.Resources.NumberStyle.Currency)]         
         public string Amount { get; set; }
 
         /// <summary>

@@ -1,5 +1,4 @@
 using System.Runtime.Serialization;
-using MelvaBex.CoreServices.Web.Models.Attributes;
 using MelvaBex.CoreServices.Web.Models.Common;
 
 namespace MelvaBex.CoreServices.Web.Models

@@ -134,14 +134,14 @@ namespace MelvaBex.CoreServices.Web.Models
 		/// <summary>
 		/// AccountsReceivableLimit associated with client information.
 		/// </summary>
-		[PropertyDecimal(17, 2, "0", null, NumberStyle.NumbersOnly)]
+		[PropertyDecimal(17, 2, "0", null, NumberStyle.Currency)]
 		[DataMember(Name = "accountsReceivableLimit", Order = 120)]
 		public string AccountsReceivableLimit { get; set; }
 
 		/// <summary>
 		/// WipLimit associated with client information.
 		/// </summary>
-		[PropertyDecimal(17, 2, "0", null, NumberStyle.NumbersOnly)]
+		[PropertyDecimal(17, 2, "0", null, NumberStyle.Currency)]
 		[DataMember(Name = "wipLimit", Order = 121)]
 		public string WipLimit { get; set; }
 

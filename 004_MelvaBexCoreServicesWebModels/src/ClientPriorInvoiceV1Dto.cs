@@ -74,7 +74,7 @@ namespace MelvaBex.CoreServices.Web.Models
         /// <summary>
         /// Realization Percentage
         /// </summary>
-        [PropertyDecimal(5, 2, null, null, NumberStyle.DecimalWithSeparator)]
+        [PropertyDecimal(5, 2, null, null, NumberStyle.PercentFormat)]
         [DataMember(Name = "realizationPercentage", EmitDefaultValue = false)]
         public string RealizationPercentage { get; set; }
 

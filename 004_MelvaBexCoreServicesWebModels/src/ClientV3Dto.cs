@@ -2,7 +2,6 @@ using System.Runtime.Serialization;
 using MelvaBex.CoreServices.Web.Models.Common;
 using MelvaBex.Bcl.Resources;
 using MelvaBex.CoreServices.Core.Enums;
-using MelvaBex.Bcl.StringResources;
 using MelvaBex.CoreServices.Web.Models;
 
 namespace MelvaBex.CoreServices.Web.Models

@@ -111,7 +111,7 @@ namespace MelvaBex.CoreServices.Web.Models
         /// (standardBillRounding) the standard bill rounding increment base  
         /// </summary>
         [PropertyRequired]
-        [PropertyDecimal(4, 2, "1", "99", Bcl.Resources.NumberStyle.WholeNumber)]
+        [PropertyDecimal(4, 2, "1", "99", Bcl.Resources.NumberStyle.Number)]
         [DataMember(Name = "standardBillRoundingIncrement")]
         public String StandardBillRoundingIncrement { get; set; }
 

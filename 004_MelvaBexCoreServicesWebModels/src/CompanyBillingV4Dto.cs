@@ -77,7 +77,7 @@ namespace MelvaBex.CoreServices.Web.Models
 
         /// <remarks/>
         [PropertyRequired]
-        [PropertyDecimal(4, 2, "1", "99", MelvaBex.Bcl.Resources.NumberStyle.DigitsAndDecimalPoint)]
+        [PropertyDecimal(4, 2, "1", "99", MelvaBex.Bcl.Resources.NumberStyle.Number)]
         [DataMember(Name = "standardBillRoundingIncrement")]
         public string StandardBillRoundingIncrement { get; set; }
 

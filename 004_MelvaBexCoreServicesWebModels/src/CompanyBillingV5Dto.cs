@@ -117,7 +117,7 @@ namespace MelvaBex.CoreServices.Web.Models
         /// This element indicates the amount (or multiple) by which the balance due on a file is rounded.  The value should be blank when round.none is selected.
         /// </summary>
         [PropertyRequired]
-        [PropertyDecimal(4, 2, "1", "99", Bcl.Resources.NumberStyle.NoThousandsSeparator)]
+        [PropertyDecimal(4, 2, "1", "99", Bcl.Resources.NumberStyle.Number)]
         [DataMember(Name = "standardBillRoundingIncrement")]
         public string StandardBillRoundingIncrement { get; set; }
 

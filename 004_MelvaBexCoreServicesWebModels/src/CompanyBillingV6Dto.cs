@@ -87,12 +87,11 @@ namespace MelvaBex.CoreServices.Web.Models
         public NamedReferenceDto StandardBillRoundingMethod { get; set; }
 
         /// <summary>
-        /// Decimal text checked with precision 4 and scale 2, bounded by 1 and 99, with leading
-        /// whitespace allowed.
+        /// Decimal text checked with precision 4 and scale 2, bounded by 1 and 99.
         /// </summary>
         [DataMember(Name = "standardBillRoundingIncrement")]
         [PropertyRequired]
-        [PropertyDecimal(4, 2, "1", "99", NumberStyle.AllowLeadingWhite)]
+        [PropertyDecimal(4, 2, "1", "99", NumberStyle.Number)]
         public string StandardBillRoundingIncrement { get; set; }
 
         /// <summary>

@@ -1,7 +1,6 @@
 using System.Runtime.Serialization;
 using MelvaBex.Bcl.Resources;
 using MelvaBex.CoreServices.Core.Enums;
-using MelvaBex.Bcl.StringResources;
 using MelvaBex.CoreServices.Web.Models;
 using MelvaBex.CoreServices.Web.Models.Common;
 

@@ -8,11 +8,6 @@ namespace MelvaBex.CoreServices.Web.Models
   using Common;
 
   using NamedReferenceDto = MelvaBex.CoreServices.Web.Models.Common.NamedReferenceDto;
-  using PropertyDecimal = MelvaBex.CoreServices.Web.Models.Common.PropertyDecimal;
-  using PropertyGuidRefV1 = Common.PropertyStringAsGuidInReference;
-  using PropertyNumericRange = MelvaBex.CoreServices.Web.Models.Common.PropertyRange;
-  using PropertyRequired = MelvaBex.CoreServices.Web.Models.Common.PropertyRequired;
-  using PropertyStringLength = MelvaBex.CoreServices.Web.Models.Common.PropertyStringLength;
 
   /// <summary>
   /// Version 2 contract, so the namespace and the ApiVersion set below both say "2".

@@ -3,7 +3,6 @@ using MelvaBex.Bcl.Resources;
 using MelvaBex.CoreServices.Core.Enums;
 using MelvaBex.CoreServices.Web.Models;
 using MelvaBex.CoreServices.Web.Models.Common;
-using MelvaBex.Bcl.StringResources;
 
 namespace MelvaBex.CoreServices.Web.Models
 {

@@ -39,7 +39,7 @@ namespace MelvaBex.CoreServices.Web.Models
         /// This is the amount that will be billed for the time period. This is required and must be greater or equal to 0.00.
         /// For example 200 is $200.00
         /// </summary>
-        [PropertyDecimal(9, 2, "0", null, Bcl.Resources.NumberStyle.IntegerStyle)]
+        [PropertyDecimal(9, 2, "0", null, Bcl.Resources.NumberStyle.Currency)]
         [DataMember(Name = "billableRate", Order = 103)]
         public string BillableRate { get; set; }
     }

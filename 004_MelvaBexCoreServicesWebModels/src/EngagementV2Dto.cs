@@ -1,7 +1,6 @@
 using System.Runtime.Serialization;
 using MelvaBex.Bcl.Resources;
 using MelvaBex.CoreServices.Core.Enums;
-using MelvaBex.CoreServices.Web.Models.Attributes;
 using MelvaBex.CoreServices.Web.Models.Common;
 
 namespace MelvaBex.CoreServices.Web.Models
@@ -119,7 +118,7 @@ namespace MelvaBex.CoreServices.Web.Models
         /// Markup factor
         /// </summary>
         [PropertyRequired]
-        [PropertyDecimal(6, 4, minAmount: "0.0001")]
+        [PropertyDecimal(6, 4, minValue: "0.0001")]
         [DataMember(Name = "markupFactor", Order = 115)]
         public string MarkupFactor { get; set; }
 

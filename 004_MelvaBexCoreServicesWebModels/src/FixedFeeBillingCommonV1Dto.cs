@@ -66,7 +66,7 @@ namespace MelvaBex.CoreServices.Web.Models
         /// </summary>
         /// <value>Total amount to bill the client.</value>
         [PropertyRequired]
-        [PropertyDecimal(9, 2, null, null, NumberStyle.AllowLeadingSign)]
+        [PropertyDecimal(9, 2, null, null, NumberStyle.Currency)]
         [DataMember(Name = "clientAmount", Order = 170)]
         public string ClientAmount { get; set; }
 

@@ -1,6 +1,5 @@
 using System.Runtime.Serialization;
 using MelvaBex.Bcl.Resources;
-using MelvaBex.CoreServices.Web.Models.Attributes;
 using MelvaBex.CoreServices.Web.Models.Common;
 
 namespace MelvaBex.CoreServices.Web.Models

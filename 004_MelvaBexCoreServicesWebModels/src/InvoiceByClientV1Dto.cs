@@ -4,7 +4,6 @@ namespace MelvaBex.CoreServices.Web.Models
 
   using Common;
 
-  using PropertyGuidRefV1 = Common.PropertyStringAsGuidInReference;
 
   /// <summary>
   /// Its namespace is v2 although the class name says V1, so the class name does not fix the wire

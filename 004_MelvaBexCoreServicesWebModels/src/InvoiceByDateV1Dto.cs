@@ -7,11 +7,6 @@ namespace MelvaBex.CoreServices.Web.Models
   using Common;
 
   using NamedReferenceDto = MelvaBex.CoreServices.Web.Models.Common.NamedReferenceDto;
-  using PropertyDecimal = MelvaBex.CoreServices.Web.Models.Common.PropertyDecimal;
-  using PropertyGuidRefV1 = Common.PropertyStringAsGuidInReference;
-  using PropertyNumericRange = MelvaBex.CoreServices.Web.Models.Common.PropertyRange;
-  using PropertyRequired = MelvaBex.CoreServices.Web.Models.Common.PropertyRequired;
-  using PropertyStringLength = MelvaBex.CoreServices.Web.Models.Common.PropertyStringLength;
 
   [DataContract(Name = "InvoiceByDate", Namespace = "http://coreapi.example/api/core/v1")]
   public class InvoiceByDateV1Dto

@@ -4,7 +4,6 @@ namespace MelvaBex.CoreServices.Web.Models
 
   using Common;
 
-  using PropertyGuidRefV1 = Common.PropertyStringAsGuidInReference;
 
   /// <summary>
   /// Namespace v2 with a V1 class name, just as for invoicing by client.

@@ -17,7 +17,7 @@ namespace MelvaBex.CoreServices.Web.Models
         /// WorkInProgressAmount
         /// </summary>
         [PropertyReadOnly]
-        [PropertyDecimal(9, 2, null, null, NumberStyle.AllowOptionalMinusSign)]
+        [PropertyDecimal(9, 2, null, null, NumberStyle.Currency)]
         [DataMember(Name = "workInProgressAmount", Order = 100)]
         public String WorkInProgressAmount { get; set; }
 
@@ -25,7 +25,7 @@ namespace MelvaBex.CoreServices.Web.Models
         /// BilledAmount
         /// </summary>
         [PropertyRequired(AllowEmptyStrings = true)]
-        [PropertyDecimal(9, 2, null, null, NumberStyle.AllowOptionalMinusSign)]
+        [PropertyDecimal(9, 2, null, null, NumberStyle.Currency)]
         [DataMember(Name = "billedAmount", Order = 110)]
         public String BilledAmount { get; set; }
 
@@ -33,7 +33,7 @@ namespace MelvaBex.CoreServices.Web.Models
         /// AdjustmentAmount
         /// </summary>
         [PropertyRequired(AllowEmptyStrings = true)]
-        [PropertyDecimal(9, 2, null, null, NumberStyle.AllowOptionalMinusSign)]
+        [PropertyDecimal(9, 2, null, null, NumberStyle.Currency)]
         [DataMember(Name = "adjustmentAmount", Order = 120)]
         public String AdjustmentAmount { get; set; }
 
@@ -41,7 +41,7 @@ namespace MelvaBex.CoreServices.Web.Models
         /// CarryoverAmount
         /// </summary>
         [PropertyReadOnly]
-        [PropertyDecimal(9, 2, null, null, NumberStyle.AllowOptionalMinusSign)]
+        [PropertyDecimal(9, 2, null, null, NumberStyle.Currency)]
         [DataMember(Name = "carryoverAmount", Order = 130)]
         public String CarryoverAmount { get; set; }
 
@@ -49,7 +49,7 @@ namespace MelvaBex.CoreServices.Web.Models
         /// Discount
         /// </summary>
         [PropertyRequired(AllowEmptyStrings = true)]
-        [PropertyDecimal(9, 2, null, null, NumberStyle.AllowOptionalMinusSign)]
+        [PropertyDecimal(9, 2, null, null, NumberStyle.Currency)]
         [DataMember(Name = "discount", Order = 201)]
         public String Discount { get; set; }
 
@@ -57,7 +57,7 @@ namespace MelvaBex.CoreServices.Web.Models
         /// IndirectTax
         /// </summary>
         [PropertyReadOnly]
-        [PropertyDecimal(9, 2, null, null, NumberStyle.AllowOptionalMinusSign)]
+        [PropertyDecimal(9, 2, null, null, NumberStyle.Currency)]
         [DataMember(Name = "indirectTax", Order = 211)]
         public String IndirectTax { get; set; }
 
@@ -65,7 +65,7 @@ namespace MelvaBex.CoreServices.Web.Models
         /// Surcharge
         /// </summary>
         [PropertyReadOnly]
-        [PropertyDecimal(9, 2, null, null, NumberStyle.AllowOptionalMinusSign)]
+        [PropertyDecimal(9, 2, null, null, NumberStyle.Currency)]
         [DataMember(Name = "surcharge", Order = 221, EmitDefaultValue = false)]
         public String Surcharge { get; set; }
 

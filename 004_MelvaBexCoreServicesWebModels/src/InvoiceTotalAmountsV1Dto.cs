@@ -17,7 +17,7 @@ namespace MelvaBex.CoreServices.Web.Models
         /// WorkInProgressAmount
         /// </summary>
         [PropertyReadOnly]
-        [PropertyDecimal(17, 2, null, null, NumberStyle.AllowOptionalMinusSign)]
+        [PropertyDecimal(17, 2, null, null, NumberStyle.Currency)]
         [DataMember(Name = "workInProgressAmount", Order = 100)]
         public String WorkInProgressAmount { get; set; }
 
@@ -25,7 +25,7 @@ namespace MelvaBex.CoreServices.Web.Models
         /// BilledAmount
         /// </summary>
         [PropertyRequired(AllowEmptyStrings = true)]
-        [PropertyDecimal(17, 2, null, null, NumberStyle.AllowOptionalMinusSign)]
+        [PropertyDecimal(17, 2, null, null, NumberStyle.Currency)]
         [DataMember(Name = "billedAmount", Order = 110)]
         public String BilledAmount { get; set; }
 
@@ -33,7 +33,7 @@ namespace MelvaBex.CoreServices.Web.Models
         /// AdjustmentAmount
         /// </summary>
         [PropertyRequired(AllowEmptyStrings = true)]
-        [PropertyDecimal(17, 2, null, null, NumberStyle.AllowOptionalMinusSign)]
+        [PropertyDecimal(17, 2, null, null, NumberStyle.Currency)]
         [DataMember(Name = "adjustmentAmount", Order = 120)]
         public String AdjustmentAmount { get; set; }
 
@@ -41,7 +41,7 @@ namespace MelvaBex.CoreServices.Web.Models
         /// CarryoverAmount
         /// </summary>
         [PropertyReadOnly]
-        [PropertyDecimal(17, 2, null, null, NumberStyle.AllowOptionalMinusSign)]
+        [PropertyDecimal(17, 2, null, null, NumberStyle.Currency)]
         [DataMember(Name = "carryoverAmount", Order = 130)]
         public String CarryoverAmount { get; set; }
         #endregion

@@ -58,7 +58,7 @@ namespace MelvaBex.CoreServices.Web.Models
         /// <summary>
         /// Realization amount - From key amount chart on business/{cid}/key
         /// </summary>
-        [PropertyDecimal(5, 2, null, null, NumberStyle.DecimalWithSeparator)]
+        [PropertyDecimal(5, 2, null, null, NumberStyle.PercentFormat)]
         [DataMember(Name = "realizationPercentage", EmitDefaultValue = false)]
         public string RealizationPercentage { get; set; }
 

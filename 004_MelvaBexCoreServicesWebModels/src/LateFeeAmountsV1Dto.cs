@@ -31,7 +31,7 @@ namespace MelvaBex.CoreServices.Web.Models
         /// </value>
         [PropertyRequired]
         [DataMember(Name = "totalAmount")]
-        [PropertyDecimal(17, 2, "0", null, NumberStyle.AllowLeadingSign)]
+        [PropertyDecimal(17, 2, "0", null, NumberStyle.Currency)]
         public string TotalAmount { get; set; }
 
         /// <summary>
@@ -41,7 +41,7 @@ namespace MelvaBex.CoreServices.Web.Models
         /// The detail amounts.
         /// </value>
         [PropertyRequired]
-        [PropertyDecimalArray(17, 2, "0", null, NumberStyle.AllowLeadingSign)]
+        [PropertyDecimalArray(17, 2, "0", null, NumberStyle.Currency)]
         [DataMember(Name = "detailAmounts")]
         public string[] DetailAmounts { get; set; }
     }

@@ -90,7 +90,7 @@ namespace MelvaBex.CoreServices.Web.Models
         /// The posted open amount.
         /// </value>
         [PropertyReadOnly]
-        [PropertyDecimal(17, 2, null, null, NumberStyle.AllowLeadingSign)]
+        [PropertyDecimal(17, 2, null, null, NumberStyle.Currency)]
         [DataMember(Name = "postedOpenAmount")]
         public string PostedOpenAmount { get; set; }
 
@@ -123,7 +123,7 @@ namespace MelvaBex.CoreServices.Web.Models
         /// </summary>
         [PropertyReadOnly]
         [DataMember(Name = "amount")]
-        [PropertyDecimal(17, 2, null, null, NumberStyle.AllowLeadingSign)]
+        [PropertyDecimal(17, 2, null, null, NumberStyle.Currency)]
         public string Amount { get; set; }
 
         /// <summary>
@@ -131,7 +131,7 @@ namespace MelvaBex.CoreServices.Web.Models
         /// </summary>
         [PropertyReadOnly]
         [DataMember(Name = "calculatedAmount")]
-        [PropertyDecimal(17, 2, null, null, NumberStyle.AllowLeadingSign)]
+        [PropertyDecimal(17, 2, null, null, NumberStyle.Currency)]
         public string CalculatedAmount { get; set; }
     }
 }

@@ -74,7 +74,7 @@ namespace MelvaBex.CoreServices.Web.Models
         /// <value>The valid posted open billing amount for a client. Can have a negative sign.</value>
         [PropertyRequired]
         [DataMember(Name = "postedOpenAmount")]
-        [PropertyDecimal(17, 2, null, null, NumberStyle.AllowLeadingSign)]
+        [PropertyDecimal(17, 2, null, null, NumberStyle.Currency)]
         public string PostedOpenAmount { get; set; }
 
         /// <summary>
@@ -83,7 +83,7 @@ namespace MelvaBex.CoreServices.Web.Models
         /// <value>The late fee amount. Can have a negative sign.</value>
         [PropertyRequired]
         [DataMember(Name = "amount")]
-        [PropertyDecimal(17, 2, null, null, NumberStyle.AllowLeadingSign)]
+        [PropertyDecimal(17, 2, null, null, NumberStyle.Currency)]
         public string Amount { get; set; }
 
         /// <summary>
@@ -92,7 +92,7 @@ namespace MelvaBex.CoreServices.Web.Models
         /// <value>The calculated late fee amount. Can have a negative sign.</value>
         [PropertyRequired]
         [DataMember(Name = "calculatedAmount")]
-        [PropertyDecimal(17, 2, null, null, NumberStyle.AllowLeadingSign)]
+        [PropertyDecimal(17, 2, null, null, NumberStyle.Currency)]
         public string CalculatedAmount { get; set; }
 
         /// <summary>

@@ -1,9 +1,7 @@
 using System;
 using System.Runtime.Serialization;
-using MelvaBex.Bcl.Extensions;
 using MelvaBex.Bcl.Resources;
 using MelvaBex.CoreServices.Core.Enums;
-using MelvaBex.CoreServices.Resources;
 using MelvaBex.CoreServices.Web.Models.Common;
 
 namespace MelvaBex.CoreServices.Web.Models
@@ -48,24 +46,24 @@ namespace MelvaBex.CoreServices.Web.Models
         /// <summary>The annualized rate that will be used in the late fee calculation when it is due.</summary>
         [DataMember(Name = "annualRate")]
         [PropertyRequired]
-        [PropertyDecimal(7, 6, null, null, NumberStyle.AllowDecimalPoint | NumberStyle.AllowThousands)]
+        [PropertyDecimal(7, 6, null, null, NumberStyle.Number)]
         public string AnnualRate { get; set; }
 
         /// <summary>The minimum unpaid balance necessary for there to be a late fee for the period.</summary>
         [DataMember(Name = "minimumBalance")]
         [PropertyRequired]
-        [PropertyDecimal(17, 2, null, null, NumberStyle.AllowDecimalPoint)]
+        [PropertyDecimal(17, 2, null, null, NumberStyle.Currency)]
         public string MinimumBalance { get; set; }
 
         /// <summary>The minimum late fee amount for the period if the minimum balance of the transactions is not met.</summary>
         [DataMember(Name = "minimumCharge")]
         [PropertyRequired]
-        [PropertyDecimal(17, 2, null, null, NumberStyle.AllowDecimalPoint)]
+        [PropertyDecimal(17, 2, null, null, NumberStyle.Currency)]
         public string MinimumCharge { get; set; }
         
         /// <summary>The maximum late fee amount for the period.</summary>
         [DataMember(Name = "maximumCharge")]
-        [PropertyDecimal(17, 2, null, null, NumberStyle.AllowDecimalPoint)]
+        [PropertyDecimal(17, 2, null, null, NumberStyle.Currency)]
         public string MaximumCharge { get; set; }
 
         /// <summary>The number of days between the due date and when late fees start to accumulate (grace period for late payment).</summary>

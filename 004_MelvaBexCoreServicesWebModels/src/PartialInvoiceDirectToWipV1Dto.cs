@@ -55,18 +55,18 @@ namespace MelvaBex.CoreServices.Web.Models
 
         /// <summary>The hours for the time or expense.</summary>
         [DataMember(Name = "hours")]
-        [PropertyDecimal(7, 2, null, null, NumberStyle.None)]
+        [PropertyDecimal(7, 2, null, null, NumberStyle.Number)]
         public string Hours { get; set; }
 
         /// <summary>The number of units for the time or expense.</summary>
         [DataMember(Name = "units")]
-        [PropertyDecimal(7, 2, null, null, NumberStyle.None)]
+        [PropertyDecimal(7, 2, null, null, NumberStyle.Number)]
         public string Units { get; set; }
 
         /// <summary>The price of the item contributing to the work in progress</summary>
         [DataMember(Name = "workInProgressAmount")]
         [PropertyReadOnly]
-        [PropertyDecimal(9, 2, null, null, NumberStyle.AllowDecimalPoint)]
+        [PropertyDecimal(9, 2, null, null, NumberStyle.Currency)]
         public string WorkInProgressAmount { get; set; }
     }
 }

@@ -57,21 +57,21 @@ namespace MelvaBex.CoreServices.Web.Models
         /// <summary>
         /// DiscountPercent
         /// </summary>
-        [PropertyDecimal(5, 4, "0", "1.0000", NumberStyle.AllowTrailingSign)]
+        [PropertyDecimal(5, 4, "0", "1.0000", NumberStyle.Number)]
         [DataMember(Name = "discountPercent")]
         public String DiscountPercent { get; set; }
 
         /// <summary>
         /// DiscountAmount
         /// </summary>
-        [PropertyDecimal(17, 2, null, null, NumberStyle.AllowOptionalMinusSign)]
+        [PropertyDecimal(17, 2, null, null, NumberStyle.Currency)]
         [DataMember(Name = "discountAmount")]
         public String DiscountAmount { get; set; }
 
         /// <summary>
         /// OverrideTotal
         /// </summary>
-        [PropertyDecimal(17, 2, null, null, NumberStyle.AllowOptionalMinusSign)]
+        [PropertyDecimal(17, 2, null, null, NumberStyle.Currency)]
         [DataMember(Name = "overrideTotal")]
         public String OverrideTotal { get; set; }
 
@@ -79,7 +79,7 @@ namespace MelvaBex.CoreServices.Web.Models
         /// InvoiceTotal
         /// </summary>
         [PropertyReadOnly]
-        [PropertyDecimal(17, 2, null, null, NumberStyle.AllowOptionalMinusSign)]
+        [PropertyDecimal(17, 2, null, null, NumberStyle.Currency)]
         [DataMember(Name = "invoiceTotal")]
         public String InvoiceTotal { get; set; }
 
@@ -87,14 +87,14 @@ namespace MelvaBex.CoreServices.Web.Models
         /// BillTotal
         /// </summary>
         [PropertyRequired]
-        [PropertyDecimal(17, 2, null, null, NumberStyle.AllowOptionalMinusSign)]
+        [PropertyDecimal(17, 2, null, null, NumberStyle.Currency)]
         [DataMember(Name = "billTotal")]
         public String BillTotal { get; set; }
 
         /// <summary>
         /// IndirectTax
         /// </summary>
-        [PropertyDecimal(17, 2, null, null, NumberStyle.AllowOptionalMinusSign)]
+        [PropertyDecimal(17, 2, null, null, NumberStyle.Currency)]
         [PropertyReadOnly]
         [DataMember(Name = "indirectTax")]
         public String IndirectTax { get; set; }

@@ -137,7 +137,7 @@ namespace MelvaBex.CoreServices.Web.Models
     /// </summary>
     [DataMember(Name = "budgetedAmount")]
     [PropertyRequired]
-    [PropertyDecimal(9, 2, "0", "99999.99", Bcl.Resources.NumberStyle.IntegerOnly)]
+    [PropertyDecimal(9, 2, "0", "99999.99", Bcl.Resources.NumberStyle.Currency)]
     public string BudgetedAmount { get; set; }
 
     [DataMember(Name = "budgetedHours")]
@@ -151,7 +151,7 @@ namespace MelvaBex.CoreServices.Web.Models
     /// </summary>
     [DataMember(Name = "actualAmount")]
     [PropertyReadOnly]
-    [PropertyDecimal(9, 2, null, null, Bcl.Resources.NumberStyle.IntegerOnly)]
+    [PropertyDecimal(9, 2, null, null, Bcl.Resources.NumberStyle.Currency)]
     public string ActualAmount { get; set; }
 
     [DataMember(Name = "actualHours")]
@@ -180,7 +180,7 @@ namespace MelvaBex.CoreServices.Web.Models
     /// is over the maximum.
     /// </summary>
     [DataMember(Name = "percentComplete")]
-    [PropertyDecimal(5, 2, "0", "100.00", Bcl.Resources.NumberStyle.Decimal)]
+    [PropertyDecimal(5, 2, "0", "100.00", Bcl.Resources.NumberStyle.PercentFormat)]
     public string PercentComplete { get; set; }
 
     [DataMember(Name = "adjustRemainingEntries")]
@@ -277,7 +277,7 @@ namespace MelvaBex.CoreServices.Web.Models
 
     [DataMember(Name = "budgetedAmount")]
     [PropertyRequired]
-    [PropertyDecimal(9, 2, "0", "99999.99", Bcl.Resources.NumberStyle.IntegerOnly)]
+    [PropertyDecimal(9, 2, "0", "99999.99", Bcl.Resources.NumberStyle.Currency)]
     public string BudgetedAmount { get; set; }
 
     [DataMember(Name = "budgetedHours")]
@@ -287,7 +287,7 @@ namespace MelvaBex.CoreServices.Web.Models
 
     [DataMember(Name = "actualAmount")]
     [PropertyReadOnly]
-    [PropertyDecimal(9, 2, null, null, Bcl.Resources.NumberStyle.IntegerOnly)]
+    [PropertyDecimal(9, 2, null, null, Bcl.Resources.NumberStyle.Currency)]
     public string ActualAmount { get; set; }
 
     [DataMember(Name = "actualHours")]
@@ -308,7 +308,7 @@ namespace MelvaBex.CoreServices.Web.Models
     public string EstimatedRemaining { get; set; }
 
     [DataMember(Name = "percentComplete")]
-    [PropertyDecimal(5, 2, "0", "100.00", Bcl.Resources.NumberStyle.Decimal)]
+    [PropertyDecimal(5, 2, "0", "100.00", Bcl.Resources.NumberStyle.PercentFormat)]
     public string PercentComplete { get; set; }
 
     [DataMember(Name = "adjustRemainingEntries")]
@@ -406,7 +406,7 @@ namespace MelvaBex.CoreServices.Web.Models
     /// </summary>
     [DataMember(Name = "budgetedAmount")]
     [PropertyRequired]
-    [PropertyDecimal(9, 2, "0", null, Bcl.Resources.NumberStyle.IntegerOnly)]
+    [PropertyDecimal(9, 2, "0", null, Bcl.Resources.NumberStyle.Currency)]
     public string BudgetedAmount { get; set; }
 
     [DataMember(Name = "budgetedHours")]
@@ -416,7 +416,7 @@ namespace MelvaBex.CoreServices.Web.Models
 
     [DataMember(Name = "actualAmount")]
     [PropertyReadOnly]
-    [PropertyDecimal(9, 2, null, null, Bcl.Resources.NumberStyle.IntegerOnly)]
+    [PropertyDecimal(9, 2, null, null, Bcl.Resources.NumberStyle.Currency)]
     public string ActualAmount { get; set; }
 
     [DataMember(Name = "actualHours")]
@@ -437,7 +437,7 @@ namespace MelvaBex.CoreServices.Web.Models
     public string EstimatedRemaining { get; set; }
 
     [DataMember(Name = "percentComplete")]
-    [PropertyDecimal(5, 2, "0", "100.00", Bcl.Resources.NumberStyle.Decimal)]
+    [PropertyDecimal(5, 2, "0", "100.00", Bcl.Resources.NumberStyle.PercentFormat)]
     public string PercentComplete { get; set; }
 
     [DataMember(Name = "adjustRemainingEntries")]
@@ -458,7 +458,7 @@ namespace MelvaBex.CoreServices.Web.Models
   {
     [DataMember(Name = "budgetedAmount")]
     [PropertyRequired]
-    [PropertyDecimal(9, 2, "0", null, Bcl.Resources.NumberStyle.IntegerOnly)]
+    [PropertyDecimal(9, 2, "0", null, Bcl.Resources.NumberStyle.Currency)]
     public string BudgetedAmount { get; set; }
 
     [DataMember(Name = "budgetedHours")]
@@ -468,7 +468,7 @@ namespace MelvaBex.CoreServices.Web.Models
 
     [DataMember(Name = "actualAmount")]
     [PropertyReadOnly]
-    [PropertyDecimal(9, 2, null, null, Bcl.Resources.NumberStyle.IntegerOnly)]
+    [PropertyDecimal(9, 2, null, null, Bcl.Resources.NumberStyle.Currency)]
     public string ActualAmount { get; set; }
 
     [DataMember(Name = "actualHours")]

@@ -20,7 +20,7 @@ namespace MelvaBex.CoreServices.Web.Models {
         /// Indicates the overall percent of work completed by the assigned owner for the project, using a rolled-up value of the percent complete for all tasks
         /// </summary>
         [DataMember(Name = "percentComplete")]
-        [PropertyDecimal(5, 2, "0", "100.00", Bcl.Resources.NumberStyle.Percent)]
+        [PropertyDecimal(5, 2, "0", "100.00", Bcl.Resources.NumberStyle.PercentFormat)]
         public string PercentComplete { get; set; }
     }
 }

@@ -57,7 +57,7 @@ namespace MelvaBex.CoreServices.Web.Models
         /// in the range 0 to 99999.99, for example "1234.50".
         /// </summary>
         [PropertyRequired] //-V3059 DataMemberAttribute is changeable to help with versioning of endpoint
-        [PropertyDecimal(9, 2, "0", "99999.99", NumberStyle.DECIMAL)]
+        [PropertyDecimal(9, 2, "0", "99999.99", NumberStyle.Currency)]
         [DataMember(Name = "budgetedAmount", Order = 180)]
         public string BudgetedAmount { get; set; }
 
@@ -70,11 +70,10 @@ namespace MelvaBex.CoreServices.Web.Models
         public bool? BudgetedBasedOnTasks { get; set; }
 
         /// <summary>
-        /// Uses the same range as BudgetedAmount, but the INTEGER style expects whole hours, for
-        /// example "40".
+        /// Uses the same range as BudgetedAmount.
         /// </summary>
         [PropertyRequired] //-V3059 DataMemberAttribute is changeable to help with versioning of endpoint
-        [PropertyDecimal(9, 2, "0", "99999.99", NumberStyle.INTEGER)]
+        [PropertyDecimal(9, 2, "0", "99999.99", NumberStyle.Number)]
         [DataMember(Name = "budgetedHours", Order = 210)]
         public string BudgetedHours { get; set; }
 

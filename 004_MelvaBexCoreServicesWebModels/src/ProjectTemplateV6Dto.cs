@@ -56,11 +56,11 @@ namespace MelvaBex.CoreServices.Web.Models {
     public NamedReferenceDto SecondaryAssignEmployeeGroupType { get; set; }
 
     /// <summary>
-    /// Only this decimal allows a decimal point style and has no upper bound, while budgetedHours
+    /// Only this decimal has no upper bound, while budgetedHours
     /// below is capped at 99999.99; both have a lower bound of "0".
     /// </summary>
     [PropertyRequired]
-    [PropertyDecimal(9, 2, "0", null, NumberStyle.AllowDecimalPoint)]
+    [PropertyDecimal(9, 2, "0", null, NumberStyle.Currency)]
     [DataMember(Name = "budgetedAmount")]
     public string BudgetedAmount { get; set; }
 

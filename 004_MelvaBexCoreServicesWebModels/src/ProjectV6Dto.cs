@@ -142,7 +142,7 @@ namespace MelvaBex.CoreServices.Web.Models
 
         /// <summary>Gets or sets the percent complete for the project</summary>
         [DataMember(Name = "percentComplete")]
-        [PropertyDecimal(5, 2, "0", "100.00", NumberStyle.Percent)]
+        [PropertyDecimal(5, 2, "0", "100.00", NumberStyle.PercentFormat)]
         public string PercentComplete { get; set; }
 
         /// <summary>Gets or sets the one-to-many collection of <see cref="ScheduleItemAdjustRemaingEntry"/> for the project</summary>

@@ -37,7 +37,7 @@ namespace MelvaBex.CoreServices.Web.Models
         /// Hours range from -99999.99 to 99999.99 with 2 decimal places, so negative entries reduce
         /// the remaining hours.
         /// </summary>
-        [PropertyDecimal(9, 2, "-99999.99", "99999.99", Bcl.Resources.NumberStyle.AllowDecimalPoint)]
+        [PropertyDecimal(9, 2, "-99999.99", "99999.99", Bcl.Resources.NumberStyle.Number)]
         [DataMember(Name = "hours", Order = 100)]
         public string Hours { get; set; }
 

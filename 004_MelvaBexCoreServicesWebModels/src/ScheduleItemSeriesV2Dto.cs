@@ -78,7 +78,7 @@ namespace MelvaBex.CoreServices.Web.Models {
         /// point, so "99.9999" is the largest value that fits.
         /// </summary>
         [PropertyRequired]
-        [PropertyDecimal(maxPrecision: 6, maxScale: 4, valueZero: "0")]
+        [PropertyDecimal(6, 4, "0")]
         [DataMember(Name = "budgetAdjustAmountFactor", Order = 115)]
         public string BudgetAdjustAmountFactor { get; set; }
 
@@ -87,7 +87,7 @@ namespace MelvaBex.CoreServices.Web.Models {
         /// should normally be made to both.
         /// </summary>
         [PropertyRequired]
-        [PropertyDecimal(maxPrecision: 6, maxScale: 4, valueZero: "0")]
+        [PropertyDecimal(6, 4, "0")]
         [DataMember(Name = "budgetAdjustHoursFactor", Order = 116)]
         public string BudgetAdjustHoursFactor { get; set; }
 

@@ -318,7 +318,7 @@ namespace MelvaBex.CoreServices.Web.Models
         /// <summary>
         /// Gets or sets the Budgeted Amount allocated to the Schedule Item data
         /// </summary>
-        [PropertyDecimal(9, 2, null, null, NumberStyle.AllowCurrencySymbol)]
+        [PropertyDecimal(9, 2, null, null, NumberStyle.Currency)]
         [DataMember(Name = "budgetedAmount", EmitDefaultValue = false)]
         public string BudgetedAmount { get; set; }
 
@@ -332,7 +332,7 @@ namespace MelvaBex.CoreServices.Web.Models
         /// <summary>
         /// Gets or sets the Actual Amount allocated to the Schedule Item data
         /// </summary>
-        [PropertyDecimal(9, 2, null, null, NumberStyle.AllowCurrencySymbol)]
+        [PropertyDecimal(9, 2, null, null, NumberStyle.Currency)]
         [DataMember(Name = "actualAmount", EmitDefaultValue = false)]
         public string ActualAmount { get; set; }
 
@@ -358,7 +358,7 @@ namespace MelvaBex.CoreServices.Web.Models
         /// <summary>
         /// Gets or sets the percent complete value of the Schedule Item
         /// </summary>
-        [PropertyDecimal(9, 2, null, null, NumberStyle.AllowThousands)]
+        [PropertyDecimal(9, 2, null, null, NumberStyle.PercentFormat)]
         [DataMember(Name = "percentComplete", EmitDefaultValue = false)]
         public string PercentComplete { get; set; }
 

@@ -407,7 +407,7 @@ namespace MelvaBex.CoreServices.Web.Models
         /// <summary>
         /// This is the percent of this item that is completed, or null if not set.
         /// </summary>
-        [PropertyDecimal(9, 2, null, null, NumberStyle.Percentage)]
+        [PropertyDecimal(9, 2, null, null, NumberStyle.PercentFormat)]
         [DataMember(EmitDefaultValue = false, Name = "percentComplete")]
         public String PercentComplete { get; set; }
 

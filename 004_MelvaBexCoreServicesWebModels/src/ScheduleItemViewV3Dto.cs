@@ -273,7 +273,7 @@ namespace MelvaBex.CoreServices.Web.Models
 		/// <summary>
 		/// Uses the same decimal arguments as the amounts, with the Percent style.
 		/// </summary>
-		[PropertyDecimal(9, 2, null, null, Bcl.Resources.NumberStyle.Percent)]
+		[PropertyDecimal(9, 2, null, null, Bcl.Resources.NumberStyle.PercentFormat)]
 		[DataMember(Name = "percentComplete", EmitDefaultValue = false)]
 		public string PercentComplete { get; set; }
 

@@ -1,5 +1,4 @@
 using System.Runtime.Serialization;
-using MelvaBex.Bcl.Extensions;
 using MelvaBex.Bcl.Resources;
 using MelvaBex.CoreServices.Core.Enums;
 using MelvaBex.CoreServices.Web.Models.Common;
@@ -132,13 +131,13 @@ namespace MelvaBex.CoreServices.Web.Models
         /// <summary> The budgeted hours of the task </summary>
         [DataMember(Name = "budgetedHours", Order = 260)]
         [PropertyRequired]
-        [PropertyDecimal(9, 2, "0", "99999.99", NumberStyle.None)]
+        [PropertyDecimal(9, 2, "0", "99999.99", NumberStyle.Number)]
         public string BudgetedHours { get; set; }
 
         /// <summary> The budgeted amount of the task </summary>
         [DataMember(Name = "budgetedAmount", Order = 270)]
         [PropertyRequired]
-        [PropertyDecimal(9, 2, "0", "99999.99", NumberStyle.AllowDecimalPoint)]
+        [PropertyDecimal(9, 2, "0", "99999.99", NumberStyle.Currency)]
         public string BudgetedAmount { get; set; }
 
         /// <summary>If true, the budget amount is obtained from the budget hours and the schedule item's firm fee factor  </summary>

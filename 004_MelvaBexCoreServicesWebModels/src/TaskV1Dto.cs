@@ -60,25 +60,25 @@ namespace MelvaBex.CoreServices.Web.Models
         /// <summary> The budgeted Amount for this task. </summary>
         [DataMember(Name = "budgetedAmount", Order = 160)]
         [PropertyRequired]
-        [PropertyDecimal(9, 2, "0", "99999.99", NumberStyle.AllowDecimalPoint)]
+        [PropertyDecimal(9, 2, "0", "99999.99", NumberStyle.Currency)]
         public string BudgetedAmount { get; set; }
 
         /// <summary> The budgeted hours for this task. </summary>
         [DataMember(Name = "budgetedHours", Order = 170)]
         [PropertyRequired]
-        [PropertyDecimal(9, 2, "0", "99999.99", NumberStyle.None)]
+        [PropertyDecimal(9, 2, "0", "99999.99", NumberStyle.Number)]
         public string BudgetedHours { get; set; }
 
         /// <summary> The actual amount billed for the task. </summary>
         [DataMember(Name = "actualAmount", Order = 180)]
         [PropertyReadOnly]
-        [PropertyDecimal(9, 2, null, null, NumberStyle.AllowDecimalPoint)]
+        [PropertyDecimal(9, 2, null, null, NumberStyle.Currency)]
         public string ActualAmount { get; set; }
 
         /// <summary> The actual hours charged to the task. </summary>
         [DataMember(Name = "actualHours", Order = 190)]
         [PropertyReadOnly]
-        [PropertyDecimal(9, 2, "0", "99999.99", NumberStyle.None)]
+        [PropertyDecimal(9, 2, "0", "99999.99", NumberStyle.Number)]
         public string ActualHours { get; set; }
 
         /// <summary> If true, the budget amount is obtained from the Budget Hours and the schedule
@@ -89,7 +89,7 @@ namespace MelvaBex.CoreServices.Web.Models
 
         /// <summary> The number of hours remaining for this task. </summary>
         [DataMember(Name = "estimatedRemaining", Order = 210)]
-        [PropertyDecimal(9, 2, null, null, NumberStyle.None)]
+        [PropertyDecimal(9, 2, null, null, NumberStyle.Number)]
         public string EstimatedRemaining { get; set; }
 
         /// <summary> The list of changes to the Schedule Item's Task's Estimated Remaining. </summary>

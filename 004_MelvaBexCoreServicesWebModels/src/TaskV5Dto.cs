@@ -1,5 +1,4 @@
 using MelvaBex.CoreServices.Core.Enums;
-using MelvaBex.CoreServices.Web.Models.Attributes;
 using MelvaBex.CoreServices.Web.Models.Common;
 using System.Runtime.Serialization;
 using System.Threading.Tasks;

@@ -1,8 +1,6 @@
 using System.Runtime.Serialization;
-using MelvaBex.Bcl.Extensions;
 using MelvaBex.Bcl.Resources;
 using MelvaBex.CoreServices.Core.Enums;
-using MelvaBex.CoreServices.Resources;
 using MelvaBex.CoreServices.Web.Models.Common;
 
 namespace MelvaBex.CoreServices.Web.Models

@@ -194,7 +194,7 @@ namespace MelvaBex.CoreServices.Web.Models
         /// <summary>
         /// Unit cost amount.
         /// </summary>
-        [PropertyDecimal(9, 4, minimumDefault: "0", numberStyle: NumberStyle.NumberFormatSpecifiedSuppressDefaultFormatting)]
+        [PropertyDecimal(9, 4, minValue: "0", numberStyle: NumberStyle.Currency)]
         [PropertyReadOnly]
         [DataMember(Name = "unitCost")]
         public string UnitCost { get; set; }
@@ -202,14 +202,14 @@ namespace MelvaBex.CoreServices.Web.Models
         /// <summary>
         /// Unit price (bill rate)
         /// </summary>
-        [PropertyDecimal(9, 4, minimumDefault: "0", numberStyle: NumberStyle.NumberFormatSpecifiedSuppressDefaultFormatting)]
+        [PropertyDecimal(9, 4, minValue: "0", numberStyle: NumberStyle.Currency)]
         [DataMember(Name = "unitPrice")]
         public string UnitPrice { get; set; }
 
         /// <summary>
         /// The amount for the item.
         /// </summary>
-        [PropertyDecimal(9, 2, numberStyle: NumberStyle.NumberFormatSpecifiedSuppressDefaultFormatting)]
+        [PropertyDecimal(9, 2, numberStyle: NumberStyle.Currency)]
         [DataMember(Name = "amount")]
         public string Amount { get; set; }
 
@@ -217,7 +217,7 @@ namespace MelvaBex.CoreServices.Web.Models
         /// The amount for the item as calculated by the server.
         /// </summary>
         [PropertyReadOnly]
-        [PropertyDecimal(9, 2, numberStyle: NumberStyle.NumberFormatSpecifiedSuppressDefaultFormatting)]
+        [PropertyDecimal(9, 2, numberStyle: NumberStyle.Currency)]
         [DataMember(Name = "calculatedAmount")]
         public string CalculatedAmount { get; set; }
 

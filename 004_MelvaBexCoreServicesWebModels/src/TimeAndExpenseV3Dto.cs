@@ -177,7 +177,7 @@ namespace MelvaBex.CoreServices.Web.Models
         /// Units spent on the expense
         /// </summary>
         [DataMember(Name = "expenseUnits", EmitDefaultValue = false)]
-        [PropertyDecimal(7, 2, null, null, NumberStyle.None)]
+        [PropertyDecimal(7, 2, null, null, NumberStyle.Number)]
         public string ExpenseUnits { get; set; }
 
         /// <summary>

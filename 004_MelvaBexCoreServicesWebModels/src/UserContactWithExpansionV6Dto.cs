@@ -1,7 +1,6 @@
 using System.Runtime.Serialization;
 using MelvaBex.CoreServices.Web.Models.Common;
 using PropertyReadOnlyAttribute = MelvaBex.CoreServices.Web.Models.Common.PropertyReadOnlyAttribute;
-using SoftDeleteAttribute = MelvaBex.CoreServices.Web.Models.Common.SoftDeleteAttribute;
 
 namespace MelvaBex.CoreServices.Web.Models
 {

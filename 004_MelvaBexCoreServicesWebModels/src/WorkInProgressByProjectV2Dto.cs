@@ -223,7 +223,7 @@ namespace MelvaBex.CoreServices.Web.Models
 		/// Overridden property from IDtoBillByProject interface. Specifies WIP amount for project
 		/// </summary>
 		[PropertyReadOnly]
-		[PropertyDecimal(17, 2, null, null, NumberStyle.AnyDigit)]
+		[PropertyDecimal(17, 2, null, null, NumberStyle.Currency)]
 		[DataMember(Name = "workInProgressAmount")]
 		public string WorkInProgressAmount { get; set; }
 

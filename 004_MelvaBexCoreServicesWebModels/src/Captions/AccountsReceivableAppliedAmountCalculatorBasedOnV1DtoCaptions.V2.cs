@@ -6,7 +6,6 @@
 #region
 
 using MelvaBex.Bcl.Resources;
-using MelvaBex.CoreServices.Web.Models.Dtos;
 
 #endregion
 

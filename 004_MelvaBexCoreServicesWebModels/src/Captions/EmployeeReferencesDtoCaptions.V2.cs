@@ -3,12 +3,9 @@
 // This is a generated file
 // This file may be modified by hand in the future by the development team
 
-using MelvaBex.Bcl.Messaging;
 using MelvaBex.Bcl.Resources;
 using MelvaBex.CoreServices.Core.Enums;
 using MelvaBex.CoreServices.Web.Models.Captions;
-using MelvaBex.CoreServices.Web.Models.Dtos;
-using MelvaBex.CoreServices.Web.Models.Validations;
 using Newtonsoft.Json;
 
 namespace MelvaBex.CoreServices.Web.Models.Captions

@@ -1,6 +1,4 @@
-using MelvaBex.Bcl.Core.Enums;
 using MelvaBex.Bcl.Resources;
-using MelvaBex.Bcl.StringResources;
 using System.CodeDom.Compiler;
 namespace MelvaBex.CoreServices.Web.Models.Captions
 {

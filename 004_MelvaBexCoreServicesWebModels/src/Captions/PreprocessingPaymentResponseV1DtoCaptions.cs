@@ -3,7 +3,6 @@ using JetBrains.Annotations;
 using System.ComponentModel.DataAnnotations;
 using System.Diagnostics.CodeAnalysis;
 using System.Security.Principal;
-using System.Web.Extensions.Localization;
 using System.Xml.Serialization;
 using System.Linq;
 using System.CodeDom.Compiler;

@@ -14,7 +14,7 @@ namespace MelvaBex.CoreServices.Web.Models.Common
     {
         protected override ValidationResult IsValid(object value, ValidationContext validationContext)
         {
-            return PropertyErrorUtility.IsValid(this, value, validationContext, Captions.Strings.RequiredError, "{{property}}");
+            return PropertyErrorUtility.IsValid(this, value, validationContext, Strings.RequiredError, "{{property}}");
         }
     }
 }

@@ -1,4 +1,3 @@
-using MelvaBex.Bcl.Data.ModelBinding;
 using MelvaBex.CoreServices.Core.Enums;
 using System;
 using System.Runtime.Serialization;

@@ -1,4 +1,3 @@
-using MelvaBex.Bcl.Data.ModelBinding;
 
 namespace MelvaBex.CoreServices.Web.Models.Common
 {

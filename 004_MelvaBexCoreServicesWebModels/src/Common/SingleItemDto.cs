@@ -1,4 +1,3 @@
-using MelvaBex.Bcl.Data.ModelBinding;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
 
@@ -13,6 +12,11 @@ namespace MelvaBex.CoreServices.Web.Models.Common
             ISingleItemHasId,
             ISingleItemHasApiVersion
     {
+        /// <summary>
+        /// Members that subclasses add are ordered from here, after the base members.
+        /// </summary>
+        protected const int UniqueOrderPrefv1 = 100;
+
         /// <summary>
         /// Unique id for this object.
         /// </summary>

@@ -1,0 +1,6 @@
+namespace MelvaBex.CoreServices.Core.Enums
+{
+    public class UserPreferenceTimeEntryStyle : Enumeration
+    {
+    }
+}
