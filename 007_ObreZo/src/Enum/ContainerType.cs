@@ -7,6 +7,7 @@ namespace ObreZo.Enum
     {
         File,
         Folders,
-        Projects
+        Projects,
+        Container
     }
 }

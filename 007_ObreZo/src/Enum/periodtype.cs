@@ -1,10 +1,12 @@
 namespace ObreZo.Enum
 {
     /// <summary>
-    /// Accounting is the only member and the default for GetAccountingPeriods.
+    /// Accounting is the default for GetAccountingPeriods; the name goes into the request, e.g. periodType=Month.
     /// </summary>
     public enum PeriodType
     {
-        Accounting
+        Accounting,
+        AllPeriods,
+        Month
     }
 }

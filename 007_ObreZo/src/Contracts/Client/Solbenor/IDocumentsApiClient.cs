@@ -13,7 +13,7 @@ namespace ObreZo.Contracts.Client.Solbenor
         /// Get document
         /// </summary>
         /// <param name="type">type</param>
-        Task<DocumentDto> GetDocument(ContainerType type);
+        Task<DocumentDto> GetDocument(ContainerType type = ContainerType.Container);
 
         /// <summary>
         /// Get project details

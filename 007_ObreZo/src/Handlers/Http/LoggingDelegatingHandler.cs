@@ -1,12 +1,14 @@
 using System.Net.Http;
 using System.Threading;
 using System.Threading.Tasks;
-using DorvaNix.Helpers.Debug;
+using log4net;
 
-namespace DorvaNix.Handlers.Http
+namespace ObreZo.Handlers.Http
 {
     public class LoggingDelegatingHandler : DelegatingHandler
     {
+        private static readonly ILog Logger = LogManager.GetLogger(typeof(LoggingDelegatingHandler));
+
         public LoggingDelegatingHandler(HttpMessageHandler innerHandler) : base(innerHandler)
         {
         }

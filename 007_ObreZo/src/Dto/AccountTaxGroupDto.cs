@@ -1,0 +1,10 @@
+namespace ObreZo.Dto
+{
+    /// <summary>
+    /// Tax schedule of an owner.
+    /// </summary>
+    public class AccountTaxGroupDto
+    {
+        public AccountTaxGroupDetailDto Data { get; set; }
+    }
+}

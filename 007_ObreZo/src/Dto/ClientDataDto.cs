@@ -1,0 +1,10 @@
+namespace ObreZo.Dto
+{
+    /// <summary>
+    /// A client with its primary contact.
+    /// </summary>
+    public class ClientDataDto
+    {
+        public PrimaryContactDto PrimaryContactExpanded { get; set; }
+    }
+}

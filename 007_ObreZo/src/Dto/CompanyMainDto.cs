@@ -1,0 +1,10 @@
+namespace ObreZo.Dto
+{
+    /// <summary>
+    /// Main data of a company.
+    /// </summary>
+    public class CompanyMainDto
+    {
+        public NamedItemDto CompanyClient { get; set; }
+    }
+}

@@ -1,0 +1,10 @@
+namespace ObreZo.Dto
+{
+    /// <summary>
+    /// A document of the documents service.
+    /// </summary>
+    public class DocumentDto
+    {
+        public DocumentDataDto Data { get; set; }
+    }
+}

@@ -1,0 +1,9 @@
+namespace ObreZo.Dto
+{
+    /// <summary>
+    /// Project details; no field of it is read.
+    /// </summary>
+    public class ProjectDto
+    {
+    }
+}
