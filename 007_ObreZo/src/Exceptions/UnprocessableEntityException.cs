@@ -1,5 +1,5 @@
 using System;
-using ObreZo.Dto;
+using MelvaBex.CoreServices.Web.Models;
 
 namespace ObreZo.Exceptions
 {
@@ -9,14 +9,14 @@ namespace ObreZo.Exceptions
     [Serializable]
     public class UnprocessableEntityException : Exception
     {
-        public ErrorResponseDto Errors { get; }
+        public ErrorResponseV1Dto Errors { get; }
 
         public UnprocessableEntityException(string message)
             : base(message)
         {
         }
 
-        public UnprocessableEntityException(string message, ErrorResponseDto errors)
+        public UnprocessableEntityException(string message, ErrorResponseV1Dto errors)
             : base(message)
         {
             Errors = errors;

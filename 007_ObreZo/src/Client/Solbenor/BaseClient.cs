@@ -4,6 +4,7 @@ using System.Net;
 using System.Net.Http;
 using System.Net.Http.Headers;
 using System.Threading.Tasks;
+using MelvaBex.CoreServices.Web.Models;
 using Newtonsoft.Json;
 using ObreZo.Contracts.Factory;
 using ObreZo.Dto;
@@ -66,7 +67,7 @@ namespace ObreZo.Client.Solbenor
             // Request".
             throw new UnprocessableEntityException(
                 $"{Resources.Bad_Request} {(int) response.StatusCode}. {Resources.Bad_Request_Reason} {response.ReasonPhrase}",
-                JsonConvert.DeserializeObject<ErrorResponseDto>(content));
+                JsonConvert.DeserializeObject<ErrorResponseV1Dto>(content));
         }        
 
         /// <summary>
