@@ -1,5 +1,6 @@
 using System.Net.Http;
 using System.Runtime.Caching;
+using System.Threading;
 using System.Threading.Tasks;
 using LazyCache;
 using ObreZo.Client.Solbenor;
@@ -16,39 +17,42 @@ namespace ObreZo.Client.Cache
     /// </summary>
     public sealed class DocumentsApiClientProxy : IDocumentsApiClient    
     {
-        private static readonly object syncObject = new object();
+        private static readonly SemaphoreSlim syncObject = new SemaphoreSlim(1, 1);
 
         private readonly IDocumentsApiClient _documentsApiClient;
         private readonly IAppCache _cacheService;
+        private readonly ConnectionData _connectionData;
 
         public DocumentsApiClientProxy(HttpClient client,  IAppCache cacheService, IConnectionDataFactory<ConnectionData> connectionDataFactory)
         {
             _documentsApiClient = new DocumentsApiClient(client, connectionDataFactory);
             _cacheService = cacheService;
+            _connectionData = connectionDataFactory.Create();
         }
 
         public async Task<DocumentDto> GetDocument(ContainerType type)
         {
-            lock(syncObject)
+            await syncObject.WaitAsync();
+            try
             {
-                var key = $"{nameof(GetDocument)}/{type}";
+                var key = $"{nameof(GetDocument)}/{type}/{_connectionData.ParentId}/{_connectionData.DocumentId}";
                 var document = _cacheService.Get<DocumentDto>(key);
                 if (document == null)
                 {
-                    // The lock cannot contain await, so the request blocks on Result while the
-                    // lock is held.
-                    document = _documentsApiClient.GetDocument(type).Result;
+                    document = await _documentsApiClient.GetDocument(type);
                     _cacheService.Add(key, document, new CacheItemPolicy { Priority = CacheItemPriority.NotRemovable });
                 }
                 return document;                
+            }
+            finally
+            {
+                syncObject.Release();
             }
         }
 
         public async Task<ProjectDto> GetProjectDetail()
         {
-            // The key has no project id, so the first project read is returned for every later
-            // call.
-            var key = nameof(GetProjectDetail);
+            var key = $"{nameof(GetProjectDetail)}/{_connectionData.ProjectId}";
             var project = _cacheService.Get<ProjectDto>(key);
             if (project == null)
             {

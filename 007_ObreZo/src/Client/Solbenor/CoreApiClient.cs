@@ -2,6 +2,7 @@ using System;
 using System.Configuration;
 using System.Net;
 using System.Net.Http;
+using System.Net.Http.Headers;
 using System.Text.RegularExpressions;
 using System.Threading.Tasks;
 using MelvaBex.CoreServices.Web.Models;
@@ -166,12 +167,10 @@ namespace ObreZo.Client.Solbenor
                 Query = "company=" + companyId
             };
 
-            // Widens the accept header just for this call and removes it once the response
-            // arrives; a failed request leaves it on the shared client.
-            AddHeader("*/*");
-            using (var response = await Client.GetAsync(uriBuilder.ToString(), HttpRequestCancelationManager.Token))
+            // Widens the accept header for this request only, so the shared client keeps its own
+            // even when the request fails.
+            using (var response = await Client.SendAsync(ImageRequest(uriBuilder.ToString()), HttpRequestCancelationManager.Token))
             {
-                RemoveHeader("*/*");
                 var bannerData = string.Empty;
                 if (response.StatusCode == HttpStatusCode.OK)
                 {
@@ -195,10 +194,8 @@ namespace ObreZo.Client.Solbenor
                 Query = "company=" + companyId
             };
 
-            AddHeader("*/*");
-            using (var response = await Client.GetAsync(uriBuilder.ToString(), HttpRequestCancelationManager.Token))
+            using (var response = await Client.SendAsync(ImageRequest(uriBuilder.ToString()), HttpRequestCancelationManager.Token))
             {
-                RemoveHeader("*/*");
                 var imageData = string.Empty;
                 if (response.StatusCode == HttpStatusCode.OK)
                 {
@@ -208,6 +205,11 @@ namespace ObreZo.Client.Solbenor
                 }
                 return imageData;
             }
+        }
+
+        private static HttpRequestMessage ImageRequest(string requestUri)
+        {
+            return new HttpRequestMessage(HttpMethod.Get, requestUri) {Headers = {Accept = {new MediaTypeWithQualityHeaderValue("*/*")}}};
         }
     }
 }
