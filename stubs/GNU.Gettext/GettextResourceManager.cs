@@ -5,6 +5,7 @@ using System;
 using System.Collections.Generic;
 using System.Globalization;
 using System.IO;
+using System.Linq;
 using System.Reflection;
 using System.Resources;
 using System.Text;
@@ -51,14 +52,17 @@ namespace GNU.Gettext
         {
             for (var c = culture; c != null && !c.Equals(CultureInfo.InvariantCulture); c = c.Parent)
             {
-                var set = SetOf(c);
+                var set = (GettextResourceSet)InternalGetResourceSet(c, true, false);
                 if (set != null)
                     yield return set;
             }
         }
 
-        private GettextResourceSet SetOf(CultureInfo culture)
+        // The culture's satellite class; with tryParents the first one found up the culture's parents.
+        protected override ResourceSet InternalGetResourceSet(CultureInfo culture, bool createIfNotExists, bool tryParents)
         {
+            if (tryParents)
+                return SetsOf(culture).FirstOrDefault();
             lock (_sets)
             {
                 GettextResourceSet set;

@@ -41,6 +41,8 @@ namespace MelvaBex.Bcl.Core.Configuration
         /// <remarks>The provider does not close the provided stream.</remarks>
         public static IDictionary<string, string> Load(Stream configuration, string sectionName)
         {
+            if (configuration == null)
+                return null;
             var xmlDoc = new XmlDocument();
             xmlDoc.XmlResolver = null;
 

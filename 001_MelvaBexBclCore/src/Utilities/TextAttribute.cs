@@ -86,7 +86,7 @@ namespace MelvaBex.Bcl.Core.Utilities
 
             returnValue = enumeration == null ? string.Empty : enumeration.ToString();
 
-            var attributes = GetInformation(enumeration);
+            var attributes = enumeration == null ? null : GetInformation(enumeration);
             if (attributes == null || attributes.Length == 0)
             {
                 return returnValue;
