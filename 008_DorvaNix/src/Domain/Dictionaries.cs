@@ -113,10 +113,10 @@ namespace DorvaNix.Domain
            new Dictionary<string, AddressDetail>
            {
                 { Resources.Address_Detail_Street, AddressDetail.Street },
-                { Resources.Address_Detail_Additional_Address, AddressDetail.AdditionalAddress },
+                { Resources.Address_Detail_Additional_Address, AddressDetail.Additional },
                 { Resources.Address_Detail_City, AddressDetail.City },
                 { Resources.Address_Detail_State, AddressDetail.State },
-                { Resources.Address_Detail_Zip_Code, AddressDetail.ZipCode },
+                { Resources.Address_Detail_Zip_Code, AddressDetail.Zip },
                 { Resources.Address_Detail_County, AddressDetail.County },
                 { Resources.Address_Detail_Country, AddressDetail.Country },
                 { Resources.Address_Detail_Type, AddressDetail.Type }

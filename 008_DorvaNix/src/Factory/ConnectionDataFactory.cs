@@ -47,9 +47,9 @@ namespace DorvaNix.Factory
             }
 
             var registrySessionId = _registry.GetByKey(_configKeys.Item1, _configKeys.Item2);
-            // A missing session id is fatal only when the application path is a Solbenor document
-            // path; otherwise the connection is built with a null session id.
-            if (registrySessionId == null && Guard.SolbenorDocPathExists(SolbenorRibbon.Application.Path))
+            // A missing session id is fatal only when the active document lies under a Solbenor
+            // document path; otherwise the connection is built with a null session id.
+            if (registrySessionId == null && Guard.SolbenorDocPathExists(SolbenorRibbon.Application.ActiveDocument.Path))
             {
                 throw new TranslatedApplicationException(Resources.Wrong_Solbenor_Session_Id,
                     nameof(Resources.Wrong_Solbenor_Session_Id));

@@ -6,7 +6,7 @@ using DorvaNix.Domain.Contracts.FieldsUtils.Generator;
 using DorvaNix.Domain.Contracts.Helpers;
 using DorvaNix.Domain.Contracts.Recalculation;
 using DorvaNix.Domain.Contracts.Views.Ribbons.Controls;
-using DorvaNix.Domain.Dictionaries;
+using static DorvaNix.Domain.Dictionaries;
 using DorvaNix.Helpers;
 using DorvaNix.Helpers.Debug;
 using DorvaNix.Views.Ribbons;

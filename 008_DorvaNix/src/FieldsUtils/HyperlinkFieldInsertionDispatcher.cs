@@ -1,7 +1,7 @@
 using Microsoft.Office.Interop.Word;
 using DorvaNix.Domain.Contracts.FieldsUtils;
 using DorvaNix.Domain.Contracts.Recalculation;
-using DorvaNix.Domain.Dictionaries;
+using static DorvaNix.Domain.Dictionaries;
 
 namespace DorvaNix.FieldsUtils
 {

@@ -29,7 +29,7 @@ namespace DorvaNix.Helpers
             {
                 switch (detail)
                 {
-                    case AddressDetail.AdditionalAddress:
+                    case AddressDetail.Additional:
                         return address.AdditionalAddress;
 
                     case AddressDetail.City:
@@ -43,7 +43,7 @@ namespace DorvaNix.Helpers
                     case AddressDetail.County:
                         return address.County;
 
-                    case AddressDetail.StateProvince:
+                    case AddressDetail.State:
                         return address.StateProvince.Name ?? string.Empty;
 
                     case AddressDetail.Street:
@@ -53,7 +53,7 @@ namespace DorvaNix.Helpers
                         return address.PostalCode;
 
                     // AddressType is null-checked here, unlike Country and StateProvince above.
-                    case AddressDetail.AddressType:
+                    case AddressDetail.Type:
                         return address.AddressType?.Name ?? string.Empty;
 
                     // Details with no case here fall back to an empty string.

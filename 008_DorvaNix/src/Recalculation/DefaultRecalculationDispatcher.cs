@@ -9,7 +9,7 @@ using DorvaNix.Domain;
 using DorvaNix.Domain.Contracts;
 using DorvaNix.Domain.Contracts.Recalculation;
 using DorvaNix.Domain.Contracts.Views.Ribbons.Controls;
-using DorvaNix.Domain.Dictionaries;
+using static DorvaNix.Domain.Dictionaries;
 using DorvaNix.Helpers;
 using DorvaNix.Helpers.Debug;
 using DorvaNix.Views.Ribbons;

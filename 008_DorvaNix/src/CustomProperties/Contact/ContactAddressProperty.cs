@@ -1,6 +1,5 @@
 using DorvaNix.Attributes;
 using DorvaNix.Domain.Contracts;
-using DorvaNix.Document.Libraries.Legacy;
 using Microsoft.Office.Core;
 
 namespace DorvaNix.CustomProperties.Contact

@@ -1,5 +1,4 @@
 using DorvaNix.Domain.Contracts;
-using DorvaNix.Document.Libraries.Legacy;
 
 namespace DorvaNix.CustomProperties.Dynamic
 {

@@ -1,7 +1,6 @@
 using DorvaNix.Attributes;
 using DorvaNix.Domain.Contracts;
 using Microsoft.Office.Core;
-using DorvaNix.Document.Libraries.Legacy;
 
 namespace DorvaNix.CustomProperties.Project
 {

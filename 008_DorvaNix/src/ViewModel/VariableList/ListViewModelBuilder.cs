@@ -93,7 +93,11 @@ namespace DorvaNix.ViewModel.VariableList
                 if (IsComplexField(orderedfieldMapping))
                 {
 
-                    var currentSourceComplexMapping = ComplexFieldsToSourceMapping.SingleOrDefault(x => x.Key.Contains(sourceName)).Value;
+                    // The Logo group takes no complex names: the source's complex names are its addresses,
+                    // which the Address group lists.
+                    var currentSourceComplexMapping = orderedfieldMapping.Key == "Logo"
+                        ? Enumerable.Empty<string>()
+                        : ComplexFieldsToSourceMapping.SingleOrDefault(x => x.Key.Contains(sourceName)).Value;
 
                     foreach (string cCOrderedfieldName in currentSourceComplexMapping)
                     {
@@ -102,7 +106,7 @@ namespace DorvaNix.ViewModel.VariableList
                         CollectVariable(translatedSourceName, variablesModelsForSource, orderedfieldName, documentSourceVariables);
                     }
 
-                    // A Logo group additionally pulls the logo field names after the complex ones.
+                    // A Logo group pulls the logo field names.
                     if (orderedfieldMapping.Key=="Logo")
                     {
                         var currentSourceComplexLogoMapping = ComplexFieldsLogoToSourceMapping.SingleOrDefault(x => x.Key.Contains(sourceName)).Value;

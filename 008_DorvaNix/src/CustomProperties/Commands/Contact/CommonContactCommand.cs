@@ -3,7 +3,7 @@ using System.Threading.Tasks;
 using ObreZo.Contracts.Client.Solbenor;
 using ObreZo.Dto;
 using DorvaNix.Domain;
-using DorvaNix.Domain.Dictionaries;
+using static DorvaNix.Domain.Dictionaries;
 using DorvaNix.CustomProperties.Commands.Utils;
 using DorvaNix.Properties;
 using ScheduledItem = ObreZo.Classes.ScheduledItem;

@@ -3,7 +3,7 @@ using ObreZo.Contracts.Client.Solbenor;
 using DorvaNix.Domain;
 using DorvaNix.Helpers;
 using DorvaNix.Domain.Contracts;
-using DorvaNix.Domain.Dictionaries;
+using static DorvaNix.Domain.Dictionaries;
 using DorvaNix.Properties;
 using System.Threading.Tasks;
 using ScheduledItem = ObreZo.Classes.ScheduledItem;

@@ -1,6 +1,6 @@
 using System.Linq;
 using DorvaNix.Domain;
-using DorvaNix.Domain.Dictionaries;
+using static DorvaNix.Domain.Dictionaries;
 using DorvaNix.CustomProperties.Commands.Utils;
 using DorvaNix.Properties;
 

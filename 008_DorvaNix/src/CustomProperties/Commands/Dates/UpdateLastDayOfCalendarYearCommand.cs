@@ -3,7 +3,7 @@ using System.Globalization;
 using System.Threading.Tasks;
 using DorvaNix.Domain;
 using DorvaNix.Domain.Contracts;
-using DorvaNix.Domain.Dictionaries;
+using static DorvaNix.Domain.Dictionaries;
 using DorvaNix.CustomProperties.Commands.Utils;
 using DorvaNix.Properties;
 using DorvaNix.Helpers.Formatter;

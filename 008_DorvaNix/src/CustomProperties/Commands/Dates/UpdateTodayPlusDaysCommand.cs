@@ -2,7 +2,7 @@ using DorvaNix.CustomProperties.Commands.Utils;
 using DorvaNix.CustomProperties.Dynamic;
 using DorvaNix.Domain;
 using DorvaNix.Domain.Contracts;
-using DorvaNix.Domain.Dictionaries;
+using static DorvaNix.Domain.Dictionaries;
 using DorvaNix.Domain.Exception;
 using DorvaNix.Helpers;
 using DorvaNix.Helpers.CustomProperty.Dynamic;

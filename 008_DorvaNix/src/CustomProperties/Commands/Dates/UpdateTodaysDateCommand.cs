@@ -1,7 +1,7 @@
 using System;
 using DorvaNix.Domain;
 using DorvaNix.Domain.Contracts;
-using DorvaNix.Domain.Dictionaries;
+using static DorvaNix.Domain.Dictionaries;
 using DorvaNix.CustomProperties.Commands.Utils;
 using System.Globalization;
 using System.Threading.Tasks;

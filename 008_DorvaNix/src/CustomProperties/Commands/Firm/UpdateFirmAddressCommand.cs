@@ -6,7 +6,7 @@ using DorvaNix.Domain;
 using DorvaNix.Domain.Contracts;
 using DorvaNix.Properties;
 using DorvaNix.CustomProperties.Commands.Utils;
-using DorvaNix.Domain.Dictionaries;
+using static DorvaNix.Domain.Dictionaries;
 using DorvaNix.Helpers.Formatter;
 
 namespace DorvaNix.CustomProperties.Commands.Firm

@@ -10,7 +10,7 @@ using DorvaNix.DI;
 using DorvaNix.Domain;
 using DorvaNix.Domain.Contracts;
 using DorvaNix.Domain.Contracts.Views.Ribbons.Controls;
-using DorvaNix.Domain.Dictionaries;
+using static DorvaNix.Domain.Dictionaries;
 using DorvaNix.Domain.Factory;
 using DorvaNix.Helpers;
 using DorvaNix.Properties;
@@ -292,6 +292,20 @@ namespace DorvaNix.CustomProperties.Commands.Firm
     #endregion
 
     #region Helper Methods
+    /// <summary>
+    /// Places the logo picture at the bookmark, replacing the picture placed there before.
+    /// </summary>
+    private void AddOrReplaceLogoImage(String newLogoData, String propertyIdentity, String bookmarkName, String oldLogoData)
+    {
+      if (_unitTesting)
+      {
+        _addOrReplaceImageCalled = true;
+        return;
+      }
+
+      DocumentLogoCommand.PlaceLogo(newLogoData, bookmarkName);
+    }
+
     /// <summary>
     /// Add a logo cache to the document.
     /// </summary>

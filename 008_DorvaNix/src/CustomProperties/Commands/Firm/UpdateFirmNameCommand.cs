@@ -4,7 +4,7 @@ using DorvaNix.Domain;
 using DorvaNix.Domain.Contracts;
 using DorvaNix.Properties;
 using DorvaNix.CustomProperties.Commands.Utils;
-using DorvaNix.Domain.Dictionaries;
+using static DorvaNix.Domain.Dictionaries;
 
 namespace DorvaNix.CustomProperties.Commands.Firm
 {

@@ -10,12 +10,12 @@ namespace DorvaNix.Helpers.Formatter.DescriptionStrategies
     public class TodayPlusDaysStrategy: IDescriptionFormatterStrategy
     {
         /// <summary>
-        /// Removes the dates source label from the description and trims the leftover whitespace.
+        /// Removes the dates source label from the description and trims the leftover underscore.
         /// </summary>
         public string Execute(string text)
         {
             return text.Replace(Resources.Source_Dates, string.Empty)
-                .Trim();
+                .Trim('_');
         }
 
         /// <summary>

@@ -13,7 +13,7 @@ using DorvaNix.Domain.Contracts.Helpers.CustomProperty.Clipboard.PastingDispatch
 using DorvaNix.Domain.Contracts.Recalculation;
 using DorvaNix.Domain.Contracts.Views.Ribbons.Command;
 using DorvaNix.Domain.Contracts.Views.Ribbons.Controls;
-using DorvaNix.Domain.Dictionaries;
+using static DorvaNix.Domain.Dictionaries;
 using DorvaNix.Helpers;
 using DorvaNix.Helpers.CustomProperty.Clipboard.PastingDispatcher;
 
@@ -212,10 +212,10 @@ namespace DorvaNix.Views.Ribbons.Command
         ControlsMappingState mappingState = ControlsMappingsStateCollector.Find(capturedCustomProperty) ??
                                             new ControlsMappingState {CustomPropertyName = capturedCustomProperty};
 
-        // SingleOrDefault throws if two commands support the same state; if none does, the result
-        // is null and null is added to the pending list.
+        // SingleOrDefault throws if two commands support the same state; if none does, a completed
+        // task stands in, so the paste still waits on a task for every property.
         task = _propertyUpdateCommands.SingleOrDefault(x => x.IsSupports(mappingState))
-                                      ?.Execute(mappingState);
+                                      ?.Execute(mappingState) ?? Task.CompletedTask;
       }
 
       return task;
@@ -261,7 +261,7 @@ namespace DorvaNix.Views.Ribbons.Command
         {
           // The field code is parsed to the property name so it can be matched against the same
           // list used for clipboard properties.
-          string fieldCode = field.Code.Text.ParseFieldCode();
+          string fieldCode = FieldParser.ParseFieldCode(field.Code.Text);
           if (IsHyperlinkField(fieldCode))
             fieldsToRefresh.Add(field);
         }

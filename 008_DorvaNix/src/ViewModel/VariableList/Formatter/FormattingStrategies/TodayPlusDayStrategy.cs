@@ -29,7 +29,7 @@ namespace DorvaNix.ViewModel.VariableList.Formatter.FormattingStrategies
             // Only the first run of digits is used; a name with no digits leaves an empty number
             // in the template.
             string parsedNumber = Regex.Match(variableViewModel.Name, @"\d+").Value;
-            variableViewModel.Name = Constants.TodayPlusDaysTranslated.Replace("%", parsedNumber);
+            variableViewModel.Name = string.Format(Constants.TodayPlusDaysTranslated, parsedNumber);
         }
     }
 }
