@@ -4,9 +4,12 @@ namespace Microsoft.Office.Tools.Word
 {
     public class ApplicationFactory
     {
+        /// <summary>The add-in's panes, as the host keeps them.</summary>
+        public CustomTaskPaneCollection TaskPanes { get; private set; }
+
         public CustomTaskPaneCollection CreateCustomTaskPaneCollection()
         {
-            return new CustomTaskPaneCollection();
+            return TaskPanes = new CustomTaskPaneCollection();
         }
     }
 }

@@ -59,7 +59,18 @@ namespace DorvaNix.Attributes
 
        private static IEnumerable<Type> GetTypesWithAttribute(Assembly assembly)
         {
-            foreach (var type in assembly.GetTypes())
+            Type[] types;
+            try
+            {
+                types = assembly.GetTypes();
+            }
+            catch (ReflectionTypeLoadException e)
+            {
+                // Where WPF is missing (Mono) the views cannot load; none of them carries this attribute.
+                types = e.Types.Where(type => type != null).ToArray();
+            }
+
+            foreach (var type in types)
             {
                 // Inherited is false on the usage, so the inherit flag here does not pull in
                 // attributes declared on base classes.
