@@ -276,12 +276,12 @@ namespace WordHost
             Clipboard.SetText(html.Append("</body></html>").ToString(), TextDataFormat.Html);
         }
 
-        /// <summary>Word's Paste command; the add-in pastes when its updates are done.</summary>
+        /// <summary>Word's Paste command; the add-in pastes when its updates are done, then refreshes with the screen off.</summary>
         private void Paste(Selection selection)
         {
             selection.Pasted = false;
             Click("Paste");
-            WaitIdle(() => selection.Pasted);
+            WaitIdle(() => selection.Pasted && _application.ScreenUpdating);
         }
 
         private void Print(Document document)

@@ -199,9 +199,10 @@ namespace WordHost.Word
             lock (Parts) return Parts.TakeWhile(part => part != field).Sum(part => Display(part).Length);
         }
 
-        /// <summary>Fields that overlap start..end, or, for an insertion point, the field it is in.</summary>
+        /// <summary>Fields that overlap start..end, or, for an insertion point, the field it is in; all of them for the whole story.</summary>
         public List<Field> FieldsIn(int start, int end)
         {
+            if (start == 0 && end >= Text.Length) return AllFields;
             return AllFields.Where(field =>
             {
                 var fieldStart = StartOf(field);
@@ -235,7 +236,7 @@ namespace WordHost.Word
                 foreach (var part in Parts)
                 {
                     var length = Display(part).Length;
-                    if (part is Field field && offset >= start && offset + length <= end) copy.Add(field.Clone());
+                    if (part is Field field && offset >= start && offset + length <= end) copy.Add(field.Clone(this));
                     else if (part is string text && offset < end && start < offset + length)
                         copy.Add(text.Substring(Math.Max(0, start - offset), Math.Min(length, end - offset) - Math.Max(0, start - offset)));
                     offset += length;
@@ -252,7 +253,7 @@ namespace WordHost.Word
             for (var i = 0; i < Parts.Count; i++)
             {
                 var length = Display(Parts[i]).Length;
-                if (position <= offset) return i;
+                if (position < offset || position == offset && length > 0) return i;
                 if (position < offset + length)
                 {
                     if (!(Parts[i] is string text)) return i + 1;
@@ -308,9 +309,10 @@ namespace WordHost.Word
             return true;
         }
 
-        public Field Clone()
+        /// <summary>A copy of the field in the given story.</summary>
+        public Field Clone(Story story)
         {
-            return ComBridge.New<Field>(Story, CodeText).With(this);
+            return ComBridge.New<Field>(story, CodeText).With(this);
         }
 
         private Field With(Field source)
@@ -520,7 +522,7 @@ namespace WordHost.Word
         /// <summary>Pastes what the last copy took, leaving the insertion point after it.</summary>
         public void Paste()
         {
-            var parts = Application.Clipboard.Select(part => part is Field field ? (object)field.Clone() : part).ToList();
+            var parts = Application.Clipboard.Select(part => part is Field field ? (object)field.Clone(Story) : part).ToList();
             Story.Replace(Start, End, string.Empty);
             Story.Insert(Start, parts);
             MoveTo(Story, Start + parts.Sum(part => part is Field field ? field.ResultText.Length : ((string)part).Length));
