@@ -1,9 +1,10 @@
 namespace ObreZo.Dto
 {
     /// <summary>
-    /// Binder of a scheduled item; no field of it is read.
+    /// Binder of a scheduled item.
     /// </summary>
     public class BinderDto
     {
+        public BinderData Data { get; set; }
     }
 }
