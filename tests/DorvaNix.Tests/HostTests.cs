@@ -113,12 +113,17 @@ namespace DorvaNix.Tests
         public void EditModeShowsDescriptionsAndBack()
         {
             var output = _host.Run(HostFixture.Session, _host.Open(), "click btnInsert", "choose field Doing Business", "insert",
-                "choose source Dates", "choose field Today Plus Days", "choose days 5", "insert", "click btnEditMode", "ribbon", "print", "click btnEditMode", "print");
+                "choose field Logo", "choose logo Square Logo", "insert", "choose source Dates", "choose field Today Plus Days", "choose days 5", "insert",
+                "click btnEditMode", "ribbon", "print", "click btnEditMode", "print");
 
             var variableView = output.Substring(output.IndexOf("> click btnEditMode", StringComparison.Ordinal));
+            variableView = variableView.Substring(0, variableView.LastIndexOf("> click btnEditMode", StringComparison.Ordinal));
             Assert.Contains("btnEditMode \"Dynamic Binder\" shown, pressed", variableView);
-            Assert.Contains("body: [Firm DBA][Today + 5 Days]", variableView);
-            Assert.Contains("body: Harbor & Lane" + DateTime.Now.AddDays(5).ToString("MM/dd/yyyy"), After(output, "click btnEditMode"));
+            Assert.Contains("body: [Firm DBA][Firm Square Logo][Today + 5 Days]", variableView);
+            Assert.DoesNotContain("picture", variableView);
+            var liveView = After(output, "click btnEditMode");
+            Assert.Contains("body: Harbor & Lane " + DateTime.Now.AddDays(5).ToString("MM/dd/yyyy"), liveView);
+            Assert.Contains("picture Firm_Square_Logo_", liveView);
         }
 
         [Fact]

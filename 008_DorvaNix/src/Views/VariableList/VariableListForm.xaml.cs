@@ -11,10 +11,13 @@ namespace DorvaNix.Views.VariableList
         public VariableListForm(IListViewModel listViewModel, bool isDocFile)
         {
             InitializeComponent();
-            DataContext = listViewModel;
             if (isDocFile)
             {
                 PreviewNotAvailable.Visibility = Visibility.Visible;
+            }
+            else
+            {
+                DataContext = listViewModel;
             }
         }
 
