@@ -132,7 +132,7 @@ namespace SolbenorServer.Tests
         }
 
         [Fact]
-        public async Task BinderEndingPeriodLiesInItsFiscalYear()
+        public async Task BinderHasItsNameTypeAndEndingPeriod()
         {
             var binders = new BinderApiClientProxy(_cache, new HttpClient(), new Connection());
 
@@ -140,7 +140,9 @@ namespace SolbenorServer.Tests
 
             Assert.Equal("p2020-12", period.Id);
             Assert.Equal("fy-2020", period.FiscalYearId);
-            Assert.NotNull(await binders.GetBinderForScheduledItem("si-acme-2020"));
+            var binder = (await binders.GetBinderForScheduledItem("si-acme-2020")).Data;
+            Assert.Equal("Acme 2020 binder", binder.Name);
+            Assert.Equal("Compilation", binder.Type);
         }
 
         [Fact]
