@@ -24,6 +24,7 @@ namespace ExcelDna.Integration
     /// <summary>Excel's error values, with Excel's codes.</summary>
     public enum ExcelError
     {
+        ExcelErrorDiv0 = 7,
         ExcelErrorValue = 15,
         ExcelErrorNA = 42
     }
@@ -59,9 +60,9 @@ namespace ExcelDna.Integration
 
     /// <summary>
     /// Runs a function's work off Excel's thread. The first call for a function name and its arguments starts the work
-    /// and returns #N/A; when the work is done, Excel calculates the waiting cells again, and the call from each of them
-    /// returns the result (or, when the work threw, the unhandled-exception handler's value). Calls with the same name
-    /// and arguments share one piece of work; after the waiting cells have their result, the next call starts anew.
+    /// and returns #N/A; when the work is done, Excel calculates the calling cells again, and their calls return the
+    /// result (or, when the work threw, the unhandled-exception handler's value). Calls with the same name and
+    /// arguments share one piece of work, which stays with its cells until Excel calculates them anew.
     /// </summary>
     public static class ExcelAsyncUtil
     {
@@ -84,33 +85,32 @@ namespace ExcelDna.Integration
             get { lock (Works) return Works.Values.Count(work => !work.Done); }
         }
 
+        /// <summary>Host side: the cell is calculated anew, so its calls start new work (Excel disconnects its topics).</summary>
+        public static void Disconnect(object caller)
+        {
+            lock (Works)
+            {
+                foreach (var entry in Works.Where(entry => entry.Value.Callers.Remove(caller) && entry.Value.Callers.Count == 0).ToList())
+                {
+                    Works.Remove(entry.Key);
+                }
+            }
+        }
+
         public static object Run(string callerFunctionName, object callerParameters, ExcelFunc function)
         {
             var key = callerFunctionName + "|" + string.Join("|", ((callerParameters as object[]) ?? new[] { callerParameters }).Select(p => p?.ToString()));
-            Work work;
             lock (Works)
             {
-                if (Works.TryGetValue(key, out work) && work.Done)
-                {
-                    work.Callers.Remove(Caller ?? work);
-                    if (work.Callers.Count == 0)
-                    {
-                        Works.Remove(key);
-                    }
-
-                    return work.Result;
-                }
-
-                if (work == null)
+                if (!Works.TryGetValue(key, out var work))
                 {
                     Works[key] = work = new Work();
                     Task.Run(() => Complete(work, function));
                 }
 
-                work.Callers.Add(Caller ?? work);
+                work.Callers.Add(Caller ?? key);
+                return work.Done ? work.Result : ExcelError.ExcelErrorNA;
             }
-
-            return ExcelError.ExcelErrorNA;
         }
 
         private static void Complete(Work work, ExcelFunc function)

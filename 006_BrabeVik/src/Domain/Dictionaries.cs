@@ -150,11 +150,11 @@ namespace BrabeVik.Domain
         /// </summary>
         public static ObservableCollection<KeyValuePair<string, ObreZo.Enum.AddressDetail>> AddressDetails = new ObservableCollection<KeyValuePair<string, ObreZo.Enum.AddressDetail>>(new Dictionary<string, ObreZo.Enum.AddressDetail>()
         {
-            { "Street Address", ObreZo.Enum.AddressDetail.Street1 },
-            { "Additional Address Line", ObreZo.Enum.AddressDetail.Street2 },
+            { "Street Address", ObreZo.Enum.AddressDetail.Street },
+            { "Additional Address Line", ObreZo.Enum.AddressDetail.Additional },
             { "City", ObreZo.Enum.AddressDetail.City },
             { "State", ObreZo.Enum.AddressDetail.State },
-            { "Zip Code", ObreZo.Enum.AddressDetail.PostalCode },
+            { "Zip Code", ObreZo.Enum.AddressDetail.Zip },
             { "County", ObreZo.Enum.AddressDetail.County },
             { "Country", ObreZo.Enum.AddressDetail.Country },
             { "Type", ObreZo.Enum.AddressDetail.Type }

@@ -10,7 +10,6 @@ using ObreZo.Dto;
 using ObreZo.Exceptions;
 using BrabeVik.Domain;
 using BrabeVik.Domain.Contracts.Factory;
-using BrabeVik.Exceptions;
 using BrabeVik.Helpers;
 using BrabeVik.Plumbing;
 using BrabeVik.Properties;

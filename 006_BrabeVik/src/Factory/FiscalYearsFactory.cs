@@ -11,7 +11,6 @@ using ObreZo.Dto;
 using ObreZo.Exceptions;
 using BrabeVik.Domain;
 using BrabeVik.Domain.Contracts.Factory;
-using BrabeVik.Mapping;
 
 namespace BrabeVik.Factory
 {

@@ -6,7 +6,6 @@ using BrabeVik.Domain.Contracts.Parser;
 using BrabeVik.Domain.Contracts.Validation;
 using BrabeVik.Plumbing;
 using BrabeVik.Validation;
-using BrabeVik.Validation.Strategies;
 
 namespace BrabeVik.Factory
 {

@@ -73,7 +73,7 @@ namespace BrabeVik.Helpers
             }
 
             //Adding strings.Empty here is needed to force null values to empty strings, because the ExcelDna.Integration will ignore null values
-            return _formulaGenerator.Generate("SolbenorAmount(\"{0}\", \"{1}\", \"{2}\", \"{3}\", \"{4}\", \"{5}\", \"{6}\")", source.ReplaceSpecialChars(), account.ReplaceSpecialChars(), description.ReplaceSpecialChars(), type, selectedBalance, period, fiscal);
+            return _formulaGenerator.Generate("SolbenorAmount(\"{0}\", \"{1}\", \"{2}\", \"{3}\", \"{4}\", \"{5}\", \"{6}\")", source.ReplaceSpecialChars(PredefinedReplacement.Quotes), account.ReplaceSpecialChars(PredefinedReplacement.Quotes), description.ReplaceSpecialChars(PredefinedReplacement.Quotes), type, selectedBalance, period, fiscal);
         }
 
         /// <summary>

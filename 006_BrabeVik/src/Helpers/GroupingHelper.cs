@@ -7,7 +7,7 @@ namespace BrabeVik.Helpers
 {
     public static class GroupingHelper
     {
-        public static bool IsGroupingSchedule(string source)
+        public static bool IsGroupingSchedule(this string source)
         {
             // Substring checks on the raw source, but exact matches on the enum names.
             return source.Contains("groupclassification")

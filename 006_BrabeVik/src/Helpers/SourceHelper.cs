@@ -4,7 +4,7 @@ namespace BrabeVik.Helpers
 {
     public static class SourceHelper
     {
-        public static string DetermineCurrentSource(string Source)
+        public static string DetermineCurrentSource(this string Source)
         {
             // Suffixed sources map to the grouping enum name; any other source is returned
             // unchanged.

@@ -2,7 +2,6 @@ using System;
 using System.IO;
 using System.Threading.Tasks;
 using Microsoft.Office.Interop.Excel;
-using ObreZo.ApiClients.Solbenor.ApplicationConfiguration;
 using ObreZo.Contracts.Client.Solbenor;
 using ObreZo.Dto;
 using BrabeVik.Domain.Contracts;

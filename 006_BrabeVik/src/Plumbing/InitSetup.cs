@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Configuration;
+using System.IO;
 using System.IO.Abstractions;
 using System.Net.Http;
 using System.Reflection;
@@ -79,11 +80,10 @@ namespace BrabeVik.Plumbing
 		private void InitDependencies()
 		{
 			_container.Register<ISolbenorUserControlViewModel, SolbenorUserControlViewModel>();
-			_container.Register<ITextTabViewModel, TextTabViewModel>();
 			_container.Register<IAmountTabViewModel, AmountTabViewModel>();
 			_container.Register<IFormulaTabViewModel, FormulaTabViewModel>();
 
-			_container.Register<SolbenorUserControlView>();
+			RegisterWpfTypes();
 			_container.Register<SolbenorUserControl>();
 
 			_container.Register(typeof(IFileGenerator<,>), typeof(JsonFileGenerator<>));
@@ -142,7 +142,7 @@ namespace BrabeVik.Plumbing
 			_container.Register<IBinderApiClient, BinderApiClientProxy>();
 			_container.Register<IBatchingApiClient, BatchingApiClient>();
 			_container.Register(() => new HttpClient(
-					new LoggingHandler(new HttpClientHandler()))
+					new ObreZo.Handlers.Http.LoggingDelegatingHandler(new HttpClientHandler()))
 				{BaseAddress = new Uri(ConfigurationManager.AppSettings["endpointBaseUri"])}, Lifestyle.Transient);
 			_container.Register<LazyCache.IAppCache>(() => new LazyCache.CachingService());
 			_container.Register<ISolbenorFormulaParser, SolbenorAmountFormulaParser>();
@@ -184,6 +184,29 @@ namespace BrabeVik.Plumbing
 		public void Dispose()
 		{
 			_container?.Dispose();
+		}
+
+		/// <summary>
+		/// The WPF view and the text tab (which keeps a WPF visibility) are registered in a method of
+		/// their own, so that where WPF can't be loaded (Mono) only they are missing from the
+		/// container.
+		/// </summary>
+		private void RegisterWpfTypes()
+		{
+			try
+			{
+				RegisterWpfTypesInContainer();
+			}
+			catch (Exception e) when (e is FileNotFoundException || e is TypeLoadException)
+			{
+				Log.Warn("WPF is not available: the pane's view and text tab are not registered.", e);
+			}
+		}
+
+		private void RegisterWpfTypesInContainer()
+		{
+			_container.Register<ITextTabViewModel, TextTabViewModel>();
+			_container.Register<SolbenorUserControlView>();
 		}
 
 		private void RegisterExecutors()

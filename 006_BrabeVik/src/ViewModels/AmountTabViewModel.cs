@@ -59,6 +59,30 @@ namespace BrabeVik.ViewModels
         private FiscalYear _prevSelectedFiscalYear;
         private AccountScheduleNode _prevSelectedCodeSubcode;
 
+        public AmountTabViewModel(IAmountFormulaInsertCommand insertCommand,
+            IAmountFormulaUpdateCommand updateCommand,
+            ISelectionCommand<IAmountTabViewModel> selectionCommand,
+            IEnumerable<IVIewModelRefresherStrategy<AmountTabViewModel, AmountValues>> uiRefreshers,
+            IViewModelInitializerService initializerService)
+        {
+            _insertCommand = insertCommand;
+            _updateCommand = updateCommand;
+            _selectionCommand = selectionCommand;
+            _uiRefreshers = uiRefreshers.ToList();
+            _initializerService = initializerService;
+            Model = new AmountModel();
+            _isFirstLoad = true;
+            Types = Dictionaries.AccountTypes;
+            BalanceTypes = Dictionaries.BalanceTypes;
+
+            // The tab follows the workbook it was created for, and reloads its lists after a
+            // manual recalculation.
+            _currentWorkbook = BrabeVikRibbon.ApplicationObject.ActiveWorkbook;
+            _currentWorkbook.SheetChange += CurrentWorkbook_SheetChange;
+            _currentWorkbook.SheetSelectionChange += CurrentWorkbookSheetSelectionChange;
+            BrabeVikRibbon.ManualRecalculationEnd += OnRefreshRequested;
+        }
+
         public ICommand InsertFunctionCommand => new DelegateCommand(InsertFormula);
 
         public ICommand UpdateFunctionCommand => new DelegateCommand(UpdateFormula);

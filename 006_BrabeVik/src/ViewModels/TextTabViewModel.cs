@@ -1,12 +1,9 @@
 using Microsoft.Office.Interop.Excel;
 using BrabeVik.Commands;
 using BrabeVik.Domain;
-using BrabeVik.Domain.Common.Helpers;
 using BrabeVik.Domain.Contracts;
 using BrabeVik.Domain.Contracts.InsertCommands;
 using BrabeVik.Domain.Enum;
-using BrabeVik.Domain.Extensions;
-using BrabeVik.Domain.Reporting;
 using BrabeVik.Helpers;
 using BrabeVik.Helpers.Excel;
 using BrabeVik.Views.Ribbon;
@@ -50,6 +47,29 @@ namespace BrabeVik.ViewModels
         public event EventHandler<EventArgs> OnBaseCellComplies;
 
         #endregion Events
+
+        public TextTabViewModel(ITextFormulaInsertCommand insertCommand,
+            ISelectionCommand<ITextTabViewModel> selectionCommand,
+            IEnumerable<IVIewModelRefresherStrategy<TextTabViewModel, TextValues>> uiRefreshers)
+        {
+            _insertCommand = insertCommand;
+            _selectionCommand = selectionCommand;
+            _uiRefreshers = uiRefreshers.ToList();
+            Sources = Dictionaries.TextSources;
+            WorkpapersOptions = Dictionaries.TextWorkpapersOptions;
+            BinderDetailsOptions = Dictionaries.TextBinderDetailsOptions;
+            ContactDetailsOptions = Dictionaries.TextContactDetailsOptions;
+            FirmDetailsOptions = Dictionaries.TextFirmDetailsOptions;
+            ClientDetailsOptions = Dictionaries.TextClientDetailsOptions;
+            AddressTypes = Dictionaries.AddressTypes;
+            AddressDetails = Dictionaries.AddressDetails;
+            SelectedSource = Sources.First();
+            SelectedAddressType = AddressTypes.First();
+            SelectedAddressDetail = AddressDetails.First();
+
+            _currentWorkbook = BrabeVikRibbon.ApplicationObject.ActiveWorkbook;
+            _currentWorkbook.SheetSelectionChange += CurrentWorkbookSheetSelectionChange;
+        }
 
         #region Properties
 

@@ -185,7 +185,7 @@ namespace BrabeVik.Client.Cache
             var requestId = GenerateKey(batchedRequestType, additionalData, body);
 
             var result =
-                _recalculationBatchingFacade.ProcessRequest<AccountBalanceDto, BalanceTotalParametersDto>(requestId,
+                _recalculationBatchingFacade.ProcessRequest(requestId,
                     batchedRequestType, additionalData, body);
 
             // When the facade returns null, the balance is fetched by a direct call instead. The
@@ -216,7 +216,7 @@ namespace BrabeVik.Client.Cache
             var requestId = GenerateKey(batchedRequestType, additionalData, body);
 
             var result =
-                _recalculationBatchingFacade.ProcessRequest<AccountBalanceDto, BalanceTotalParametersDto>(requestId,
+                _recalculationBatchingFacade.ProcessRequest(requestId,
                     batchedRequestType, additionalData, body);
 
             if (result == null)
@@ -245,7 +245,7 @@ namespace BrabeVik.Client.Cache
             var requestId = GenerateKey(batchedRequestType, additionalData, body);
 
             var result =
-                _recalculationBatchingFacade.ProcessRequest<AccountBalanceDto, BalanceTotalParametersDto>(requestId,
+                _recalculationBatchingFacade.ProcessRequest(requestId,
                     batchedRequestType, additionalData, body);
 
             if (result == null)
@@ -271,7 +271,7 @@ namespace BrabeVik.Client.Cache
             var requestId = GenerateKey(batchedRequestType, additionalData, body);
 
             var result =
-                _recalculationBatchingFacade.ProcessRequest<AccountBalanceDto, BalanceTotalParametersDto>(requestId,
+                _recalculationBatchingFacade.ProcessRequest(requestId,
                     batchedRequestType, additionalData, body);
 
             if (result == null)
@@ -287,8 +287,7 @@ namespace BrabeVik.Client.Cache
         /// Ids are produced by the facade, so the keys used here match the ones it uses when it
         /// batches.
         /// </summary>
-        private string GenerateKey<T, U>(BatchedRequestType batchedRequestType, T data, U body)
-            where T : class where U : class
+        private string GenerateKey(BatchedRequestType batchedRequestType, RequestAdditionalData data, BalanceTotalParametersDto body)
         {
             return _recalculationBatchingFacade.GetRequestId(batchedRequestType, data, body);
         }

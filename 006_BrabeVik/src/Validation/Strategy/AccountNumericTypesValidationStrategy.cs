@@ -8,7 +8,6 @@ using static FluentValidation.DefaultValidatorOptions;
 using static FluentValidation.DefaultValidatorExtensions;
 using static BrabeVik.Domain.Dictionaries;
 using BrabeVik.Domain.Contracts.Validation;
-using BrabeVik.Helper;
 
 namespace BrabeVik.Validation.Strategy
 {

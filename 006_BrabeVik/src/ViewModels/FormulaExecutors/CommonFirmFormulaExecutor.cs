@@ -45,7 +45,7 @@ namespace BrabeVik.ViewModels.FormulaExecutors
             if (!string.IsNullOrEmpty(sessionBindings.ApplicationConfiguration?.CompanyId))
             {
                 string companyIdFromConfiguration = sessionBindings.ApplicationConfiguration.CompanyId;
-                MainCompanyDataDto companieMainData = await _coreApiClient.GetMainCompanyData(companyIdFromConfiguration);
+                MainCompanyDto companieMainData = await _coreApiClient.GetMainCompanyData(companyIdFromConfiguration);
                 // The client id comes from the company's own client entry, so the record returned
                 // describes the firm itself.
                 string clientId = companieMainData.CompanyMainExpanded.CompanyClient.Id;

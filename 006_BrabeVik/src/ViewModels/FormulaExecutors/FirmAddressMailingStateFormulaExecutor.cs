@@ -34,7 +34,7 @@ namespace BrabeVik.ViewModels.FormulaExecutors
             string fullAddressCode = args[1];
 
             return tabName == TextTabSource.Firm.ToString() &&
-                   fullAddressCode == AddressType.Mailing.ToString() + AddressDetail.StateProvince.ToString();
+                   fullAddressCode == AddressType.Mailing.ToString() + AddressDetail.State.ToString();
         }
 
         public async Task<object> Execute(params string[] args)

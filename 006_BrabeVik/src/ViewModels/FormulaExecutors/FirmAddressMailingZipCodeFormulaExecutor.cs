@@ -34,7 +34,7 @@ namespace BrabeVik.ViewModels.FormulaExecutors
             string fullAddressCode = args[1];
 
             return tabName == TextTabSource.Firm.ToString() &&
-                   fullAddressCode == AddressType.Mailing.ToString() + AddressDetail.PostalCode.ToString();
+                   fullAddressCode == AddressType.Mailing.ToString() + AddressDetail.Zip.ToString();
         }
 
         public async Task<object> Execute(params string[] args)

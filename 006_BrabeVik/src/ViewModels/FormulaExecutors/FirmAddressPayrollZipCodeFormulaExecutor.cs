@@ -35,7 +35,7 @@ namespace BrabeVik.ViewModels.FormulaExecutors
             string fullAddressCode = args[1];
 
             return tabName == TextTabSource.Firm.ToString() &&
-                fullAddressCode == AddressType.Payroll.ToString() + AddressDetail.PostalCode.ToString();
+                fullAddressCode == AddressType.Payroll.ToString() + AddressDetail.Zip.ToString();
         }
 
         public async Task<object> Execute(params string[] args)

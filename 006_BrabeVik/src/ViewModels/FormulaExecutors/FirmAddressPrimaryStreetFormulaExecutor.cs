@@ -3,6 +3,7 @@ using System.Threading.Tasks;
 using ObreZo.Contracts.Client.Solbenor;
 using BrabeVik.Domain.Contracts;
 using ObreZo.Enum;
+using static BrabeVik.Constants.Constants;
 using BrabeVik.Domain.Enum;
 
 namespace BrabeVik.ViewModels.FormulaExecutors

@@ -4,6 +4,7 @@ using System.Linq;
 using System.Threading.Tasks;
 using BrabeVik.Domain.Enum;
 using ObreZo.Enum;
+using static BrabeVik.Constants.Constants;
 
 namespace BrabeVik.ViewModels.FormulaExecutors
 {
@@ -28,7 +29,7 @@ namespace BrabeVik.ViewModels.FormulaExecutors
             // "PrimaryPostalCode", not "PrimaryZipCode".
             return 
                 source == TextTabSource.Firm.ToString() 
-                && configuredText == AddressType.Primary.ToString() + AddressDetail.PostalCode;
+                && configuredText == AddressType.Primary.ToString() + AddressDetail.Zip;
         }
 
         public async Task<object> Execute(params string[] args)

@@ -4,6 +4,7 @@ using System.Linq;
 using System.Threading.Tasks;
 using BrabeVik.Domain.Enum;
 using ObreZo.Enum;
+using static BrabeVik.Constants.Constants;
 
 namespace BrabeVik.ViewModels.FormulaExecutors
 {

@@ -492,7 +492,7 @@ namespace BrabeVik.Views.Ribbon
                 return;
             }
 
-            cache.ObjectCache.Clear();
+            foreach (var entry in cache.ObjectCache) cache.ObjectCache.Remove(entry.Key);
         }
 
         private async Task RunManualRecalculation()

@@ -26,6 +26,6 @@ namespace Microsoft.Office.Interop.Excel
 		/// </summary>
 		[IndexerName("_Default")]
 		[DispId(0)]
-		object this[[MarshalAs(UnmanagedType.Struct), In] object Index] { [MethodImplAttribute(MethodImplOptions.InternalCall)] [DispId(0)] [return: MarshalAs(UnmanagedType.IDispatch)] get; }
+		dynamic this[[MarshalAs(UnmanagedType.Struct), In] object Index] { [MethodImplAttribute(MethodImplOptions.InternalCall)] [DispId(0)] [return: MarshalAs(UnmanagedType.IDispatch)] get; }
 	}
 }

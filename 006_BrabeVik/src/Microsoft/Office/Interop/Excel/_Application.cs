@@ -26,7 +26,7 @@ namespace Microsoft.Office.Interop.Excel
 		/// Worksheet.
 		/// </summary>
 		[DispId(307)]
-		object ActiveSheet { [DispId(307)] [return: MarshalAs(UnmanagedType.IDispatch)] [MethodImplAttribute(MethodImplOptions.InternalCall)] get; }
+		dynamic ActiveSheet { [DispId(307)] [return: MarshalAs(UnmanagedType.IDispatch)] [MethodImplAttribute(MethodImplOptions.InternalCall)] get; }
 		/// <summary>
 		/// Can be null when no workbook window is open.
 		/// </summary>
@@ -41,7 +41,7 @@ namespace Microsoft.Office.Interop.Excel
 		/// Can be a Range, a shape or a chart object, so it is typed as object.
 		/// </summary>
 		[DispId(147)]
-		object Selection { [DispId(147)] [LCIDConversion(0)] [return: MarshalAs(UnmanagedType.IDispatch)] [MethodImplAttribute(MethodImplOptions.InternalCall)] get; }
+		dynamic Selection { [DispId(147)] [LCIDConversion(0)] [return: MarshalAs(UnmanagedType.IDispatch)] [MethodImplAttribute(MethodImplOptions.InternalCall)] get; }
 		[DispId(572)]
 		Microsoft.Office.Interop.Excel.Workbooks Workbooks { [DispId(572)] [return: MarshalAs(UnmanagedType.Interface)] [MethodImplAttribute(MethodImplOptions.InternalCall)] get; }
 		/// <summary>
