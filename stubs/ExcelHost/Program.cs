@@ -167,7 +167,9 @@ namespace ExcelHost
             switch (c[0])
             {
                 case "session":
-                    Registry.SetValue(ConfigurationManager.AppSettings["registryKeySolbenorLinkRoot"], ConfigurationManager.AppSettings["registryValueSessionId"], c[1]);
+                    var key = ConfigurationManager.AppSettings["registryKeySolbenorLinkRoot"];
+                    var name = ConfigurationManager.AppSettings["registryValueSessionId"];
+                    if (!Equals(Registry.GetValue(key, name, null), c[1])) Registry.SetValue(key, name, c[1]);
                     break;
                 case "open":
                     var path = c[1].StartsWith("~") ? Environment.GetFolderPath(Environment.SpecialFolder.UserProfile) + c[1].Substring(1) : Path.GetFullPath(c[1]);
@@ -241,7 +243,8 @@ namespace ExcelHost
                     _answer = (DialogResult)Enum.Parse(typeof(DialogResult), c[1], true);
                     break;
                 case "print":
-                    Print(workbook);
+                    if (workbook == null) _output.WriteLine("no workbook");
+                    else Print(workbook);
                     break;
                 default:
                     throw new ArgumentException("unknown command " + c[0]);
@@ -280,11 +283,9 @@ namespace ExcelHost
                 return;
             }
 
-            if (Callback(button.Attribute("onAction").Value, new RibbonControl(id)) is Task task)
-            {
-                WaitIdle(() => task.IsCompleted);
-                if (task.IsFaulted) _output.WriteLine("error: " + task.Exception.InnerException.GetType().Name + ": " + task.Exception.InnerException.Message);
-            }
+            var task = Callback(button.Attribute("onAction").Value, new RibbonControl(id)) as Task;
+            WaitIdle(() => task?.IsCompleted != false, 30);
+            if (task?.IsFaulted == true) _output.WriteLine("error: " + task.Exception.InnerException.GetType().Name + ": " + task.Exception.InnerException.Message);
         }
 
         private bool Enabled(XElement button)
@@ -306,8 +307,10 @@ namespace ExcelHost
         private void PrintPane()
         {
             var pane = TaskPane();
+            var window = ObreZo.Helpers.Extern.WindowUser32Helper.GetPanePosition(pane.Title);
             _output.WriteLine("pane \"" + pane.Title + "\" " + (pane.Visible ? "shown" : "hidden") + ", " + pane.DockPosition.ToString().Replace("msoCTPDockPosition", string.Empty).ToLowerInvariant()
-                              + ", " + pane.Width + "x" + pane.Height + (pane.ContentControl == null ? ", no content" : ", " + pane.ContentControl.GetType().Name));
+                              + ", " + pane.Width + "x" + pane.Height + ", window at " + window.Left + "," + window.Top
+                              + (pane.ContentControl == null ? ", no content" : ", " + pane.ContentControl.GetType().Name));
         }
 
         private void Print(Workbook workbook)
@@ -346,12 +349,15 @@ namespace ExcelHost
             }
         }
 
-        /// <summary>Excel's thread while idle: what the add-in posted, cells whose async results are ready, window messages.</summary>
-        private void WaitIdle(Func<bool> done = null)
+        /// <summary>
+        /// Excel's thread while idle: what the add-in posted, cells whose async results are ready, window messages; until
+        /// nothing has happened for some loops (more after a ribbon button, whose callback may leave work running).
+        /// </summary>
+        private void WaitIdle(Func<bool> done = null, int quietLoops = 3)
         {
             var until = DateTime.Now.AddSeconds(60);
             var quiet = 0;
-            while (DateTime.Now < until && quiet < 3)
+            while (DateTime.Now < until && quiet < quietLoops)
             {
                 System.Windows.Forms.Application.DoEvents();
                 _context.RunPosted(_output);

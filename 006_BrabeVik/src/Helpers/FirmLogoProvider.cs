@@ -201,8 +201,8 @@ namespace BrabeVik.Helpers
                 var shape = shapes.AddPicture(imagePath,
                     MsoTriState.msoFalse,
                     MsoTriState.msoCTrue,
-                    selectedRange.Left,
-                    selectedRange.Top,
+                    (float)selectedRange.Left,
+                    (float)selectedRange.Top,
                     image.Width,
                     image.Height);
                 var activeSheet = worksheet.Name;
