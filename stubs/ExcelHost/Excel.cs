@@ -59,8 +59,6 @@ namespace ExcelHost
             return Caller;
         }
 
-        public string _Default => "Microsoft Excel";
-
         public bool DisplayAlerts { get; set; } = true;
 
         public bool ScreenUpdating { get; set; } = true;
@@ -138,11 +136,6 @@ namespace ExcelHost
         public Workbook Add(object template)
         {
             return _application.New();
-        }
-
-        public void Close()
-        {
-            foreach (var workbook in _application.OpenWorkbooks.ToList()) _application.Close(workbook);
         }
 
         public IEnumerator GetEnumerator()

@@ -78,6 +78,7 @@ namespace ExcelHost
     {
         private readonly HostContext _context = new HostContext();
         private readonly RibbonUI _ribbonUI = new RibbonUI();
+        private readonly Dictionary<string, bool> _enabled = new Dictionary<string, bool>();
         private Application _application;
         private ExcelComAddIn _ribbon;
         private XDocument _customUI;
@@ -158,6 +159,7 @@ namespace ExcelHost
             _ribbon.OnStartupComplete(ref custom);
             _customUI = XDocument.Parse(((ExcelRibbon)_ribbon).GetCustomUI("Microsoft.Excel.Workbook"));
             Callback(_customUI.Root.Attribute("onLoad").Value, _ribbonUI);
+            foreach (var button in _customUI.Descendants().Where(e => e.Attribute("getEnabled") != null)) Enabled(button);
             WaitIdle();
         }
 
@@ -288,9 +290,21 @@ namespace ExcelHost
             if (task?.IsFaulted == true) _output.WriteLine("error: " + task.Exception.InnerException.GetType().Name + ": " + task.Exception.InnerException.Message);
         }
 
+        /// <summary>
+        /// As Excel shows it: getEnabled is asked when the button is first drawn and again only after the add-in
+        /// invalidated it.
+        /// </summary>
         private bool Enabled(XElement button)
         {
-            return (bool)Callback(button.Attribute("getEnabled").Value, new RibbonControl((string)button.Attribute("id")));
+            var id = (string)button.Attribute("id");
+            bool invalidated;
+            lock (_ribbonUI.Invalidated) invalidated = _ribbonUI.Invalidated.Remove(id);
+            if (invalidated || !_enabled.ContainsKey(id))
+            {
+                _enabled[id] = (bool)Callback(button.Attribute("getEnabled").Value, new RibbonControl(id));
+            }
+
+            return _enabled[id];
         }
 
         private object Callback(string name, params object[] args)
@@ -374,10 +388,14 @@ namespace ExcelHost
             return parts[0] == "formula" ? new[] { parts[0], command.Substring(command.IndexOf(' ') + 1).Trim() } : parts.ToArray();
         }
 
+        /// <summary>Records the controls the add-in invalidates.</summary>
         private sealed class RibbonUI : IRibbonUI
         {
+            public HashSet<string> Invalidated { get; } = new HashSet<string>();
+
             public void InvalidateControl(string ControlID)
             {
+                lock (Invalidated) Invalidated.Add(ControlID);
             }
         }
 
