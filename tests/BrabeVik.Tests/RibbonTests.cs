@@ -113,7 +113,7 @@ namespace BrabeVik.Tests
         [Fact]
         public void SaveAs_KeysThePaneManagerByTheNewName()
         {
-            var output = _host.Run("saveas \"~/AppData/Local/Minerex Calleria/Solbenor/" + Guid.NewGuid() + ".xlsx\"", "select B2",
+            var output = _host.Run("saveas " + _host.Workbook(), "select B2",
                 "formula =SolbenorText(\"Contact\", \"ContactName\")", "print");
 
             Assert.Equal("Acme Widgets Inc.", HostFixture.Cell(output, "B2"));
