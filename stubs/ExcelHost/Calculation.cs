@@ -11,6 +11,7 @@ using System.Linq;
 using System.Reflection;
 using System.Text.RegularExpressions;
 using ExcelDna.Integration;
+using HostCommon;
 
 namespace ExcelHost
 {

@@ -11,10 +11,21 @@ using System.Linq;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using System.Xml.Linq;
+using HostCommon;
 using Newtonsoft.Json;
 
 namespace ExcelHost
 {
+    /// <summary>
+    /// Base of the stand-ins that are COM objects (the add-in releases workbooks and ranges with
+    /// Marshal.ReleaseComObject); their creation is supplied by the ole32 stand-in (stubs/native/ole32.c).
+    /// Members are not allowed on a [ComImport] class.
+    /// </summary>
+    [ComImport, Guid("6E3F1C2A-8B4D-4F5E-9A17-2C3D4E5F6071")]
+    public class ComObject
+    {
+    }
+
     public class Application
     {
         private readonly List<Workbook> _workbooks = new List<Workbook>();

@@ -28,6 +28,7 @@ using Newtonsoft.Json;
 using ObreZo.Classes;
 using DorvaNix;
 using DorvaNix.Views.Panes;
+using HostCommon;
 using WordHost.Word;
 using Application = WordHost.Word.Application;
 
@@ -364,67 +365,6 @@ namespace WordHost
             return parts[0] == "type" || parts[0] == "choose" && parts.Count > 3
                 ? new[] { parts[0] }.Concat(parts[0] == "choose" ? new[] { parts[1], string.Join(" ", parts.Skip(2)) } : new[] { string.Join(" ", parts.Skip(1)) }).ToArray()
                 : parts.ToArray();
-        }
-
-        /// <summary>The host's UI thread: runs what the add-in posts to it and counts its async handlers still running.</summary>
-        private sealed class HostContext : SynchronizationContext
-        {
-            private readonly System.Collections.Concurrent.ConcurrentQueue<Action> _posted = new System.Collections.Concurrent.ConcurrentQueue<Action>();
-            private readonly Thread _thread = Thread.CurrentThread;
-            private int _operations;
-
-            public int Operations => _operations + _posted.Count;
-
-            public override void Post(SendOrPostCallback d, object state)
-            {
-                _posted.Enqueue(() => d(state));
-            }
-
-            public override void Send(SendOrPostCallback d, object state)
-            {
-                if (Thread.CurrentThread == _thread)
-                {
-                    d(state);
-                    return;
-                }
-
-                using (var done = new ManualResetEventSlim())
-                {
-                    _posted.Enqueue(() => { try { d(state); } finally { done.Set(); } });
-                    done.Wait();
-                }
-            }
-
-            /// <summary>Runs what was posted; a failure of the add-in's code is reported, as Word reports an add-in's error.</summary>
-            public void RunPosted(TextWriter output)
-            {
-                while (_posted.TryDequeue(out var action))
-                {
-                    try
-                    {
-                        action();
-                    }
-                    catch (Exception e)
-                    {
-                        output.WriteLine("error: " + e.GetType().Name + ": " + e.Message);
-                    }
-                }
-            }
-
-            public override void OperationStarted()
-            {
-                Interlocked.Increment(ref _operations);
-            }
-
-            public override void OperationCompleted()
-            {
-                Interlocked.Decrement(ref _operations);
-            }
-
-            public override SynchronizationContext CreateCopy()
-            {
-                return this;
-            }
         }
     }
 }

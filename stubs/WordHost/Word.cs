@@ -9,6 +9,7 @@ using System.IO;
 using System.Linq;
 using System.Runtime.InteropServices;
 using System.Xml.Linq;
+using HostCommon;
 
 namespace WordHost.Word
 {
@@ -770,5 +771,17 @@ namespace WordHost.Word
         public string Id { get; }
 
         public string Tag { get; }
+    }
+
+    /// <summary>Base of the stand-ins that raise events: handlers are kept by event name, of the add-in's delegate types.</summary>
+    public class StandIn
+    {
+        public EventTable Events { get; } = new EventTable();
+
+        /// <summary>Raises the event; arguments passed by reference (Cancel) come back in args.</summary>
+        public void Raise(string eventName, params object[] args)
+        {
+            Events.Raise(eventName, args);
+        }
     }
 }

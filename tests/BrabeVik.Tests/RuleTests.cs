@@ -14,6 +14,7 @@ using BrabeVik.Plumbing;
 using BrabeVik.Validation;
 using BrabeVik.Views.Ribbon;
 using ExcelHost;
+using HostCommon;
 using Microsoft.Win32;
 using Newtonsoft.Json;
 using ObreZo.Classes;

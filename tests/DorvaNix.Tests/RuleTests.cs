@@ -14,6 +14,7 @@ using DorvaNix.Views.Ribbons;
 using ObreZo.Enum;
 using WordHost;
 using WordHost.Word;
+using HostCommon;
 using Xunit;
 
 namespace DorvaNix.Tests

@@ -1,28 +1,20 @@
-// Part of the Excel stand-in. The add-in declares Excel's and Office's interfaces itself, as embedded interop types,
-// which no other assembly can name at compile time. At run time this bridge derives from each stand-in class a class
-// that implements the add-in's interface of the same name: each member calls the stand-in's member of that name and
-// parameter count; adding or removing an event handler goes to the stand-in's Events table. Excel's workbooks and
-// ranges are COM objects (the add-in releases them with Marshal.ReleaseComObject), so their stand-ins derive from
-// ComObject, whose creation the ole32 stand-in (stubs/native/ole32.c) supplies.
+// Part of the Excel and Word stand-ins (compiled into ExcelHost and WordHost). The add-ins declare Excel's, Word's and
+// Office's interfaces themselves, as embedded interop types, which no other assembly can name at compile time. At run
+// time this bridge derives from each stand-in class a class that implements the add-in's interface of the same name:
+// each member calls the stand-in's member of that name and parameter count; adding or removing an event handler goes to
+// the stand-in's Events table.
 using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
 using System.Reflection.Emit;
-using System.Runtime.InteropServices;
 
-namespace ExcelHost
+namespace HostCommon
 {
-    /// <summary>Base of the stand-ins that are COM objects; members are not allowed on a [ComImport] class.</summary>
-    [ComImport, Guid("6E3F1C2A-8B4D-4F5E-9A17-2C3D4E5F6071")]
-    public class ComObject
-    {
-    }
-
     public static class ComBridge
     {
         private static readonly ModuleBuilder Module = AppDomain.CurrentDomain
-            .DefineDynamicAssembly(new AssemblyName("ExcelHost.ComBridge"), AssemblyBuilderAccess.Run).DefineDynamicModule("ComBridge");
+            .DefineDynamicAssembly(new AssemblyName("ComBridge"), AssemblyBuilderAccess.Run).DefineDynamicModule("ComBridge");
         private static readonly Dictionary<Type, Type> Bridges = new Dictionary<Type, Type>();
 
         /// <summary>The add-in assembly whose interop interfaces the stand-ins take on.</summary>
@@ -33,7 +25,7 @@ namespace ExcelHost
             return (T)Activator.CreateInstance(BridgeOf(typeof(T)), args);
         }
 
-        /// <summary>The add-in's type of the given full name, e.g. for a delegate the host raises.</summary>
+        /// <summary>The add-in's type of the given full name, e.g. for an enum value or a delegate the host passes.</summary>
         public static Type AddInType(string fullName)
         {
             return AddIn.GetType(fullName, true);
@@ -54,7 +46,8 @@ namespace ExcelHost
 
         private static Type Build(Type standIn)
         {
-            var contract = AddIn.GetType("Microsoft.Office.Interop.Excel." + standIn.Name) ?? AddIn.GetType("Microsoft.Office.Core." + standIn.Name);
+            var contract = AddIn.GetType("Microsoft.Office.Interop.Excel." + standIn.Name) ?? AddIn.GetType("Microsoft.Office.Interop.Word." + standIn.Name)
+                ?? AddIn.GetType("Microsoft.Office.Core." + standIn.Name);
             if (contract == null)
             {
                 return standIn;
@@ -101,7 +94,7 @@ namespace ExcelHost
                 il.Emit(OpCodes.Ldarg_0);
                 if (eventName != null)
                 {
-                    il.Emit(OpCodes.Callvirt, standIn.GetProperty(nameof(Application.Events)).GetGetMethod());
+                    il.Emit(OpCodes.Callvirt, standIn.GetProperty("Events").GetGetMethod());
                     il.Emit(OpCodes.Ldstr, eventName);
                 }
 
