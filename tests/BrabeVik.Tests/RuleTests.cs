@@ -31,7 +31,6 @@ namespace BrabeVik.Tests
     {
         private readonly SolbenorServer.Server _server;
         private readonly string _config = Path.GetTempFileName();
-        private readonly AppDomain _domain;
 
         public AddInFixture()
         {
@@ -42,8 +41,8 @@ namespace BrabeVik.Tests
             config.Save(_config);
             _server = new SolbenorServer.Server(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "SolbenorData.json"), port);
             _server.Start();
-            _domain = AppDomain.CreateDomain("BrabeVik", null, new AppDomainSetup { ApplicationBase = AppDomain.CurrentDomain.BaseDirectory, ConfigurationFile = _config });
-            AddIn = (AddIn)_domain.CreateInstanceAndUnwrap(typeof(AddIn).Assembly.FullName, typeof(AddIn).FullName);
+            var domain = AppDomain.CreateDomain("BrabeVik", null, new AppDomainSetup { ApplicationBase = AppDomain.CurrentDomain.BaseDirectory, ConfigurationFile = _config });
+            AddIn = (AddIn)domain.CreateInstanceAndUnwrap(typeof(AddIn).Assembly.FullName, typeof(AddIn).FullName);
         }
 
         public AddIn AddIn { get; }
@@ -51,7 +50,8 @@ namespace BrabeVik.Tests
         public void Dispose()
         {
             AddIn.Dispose();
-            AppDomain.Unload(_domain);
+            // The add-in's domain is left to the end of the test process: under Mono, unloading it while thread-pool
+            // threads that ran its code (HTTP continuations, cache timers) are still alive can crash the process.
             _server.Dispose();
             File.Delete(_config);
         }
