@@ -111,12 +111,27 @@ namespace BrabeVik.Tests
         }
 
         [Fact]
-        public void SaveAs_KeysThePaneManagerByTheNewName()
+        public void ActivatingBackAndForth_TheRibbonFollowsTheActivatedWorkbook()
         {
-            var output = _host.Run("saveas " + _host.Workbook(), "select B2",
-                "formula =SolbenorText(\"Contact\", \"ContactName\")", "print");
+            var workbook = _host.Workbook();
+            var plain = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".xlsx");
+            var output = _host.Host(HostFixture.Session, "open " + plain, _host.Open(workbook), "activate " + Path.GetFileName(plain), "ribbon",
+                "open " + Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".xlsx"), "activate \"" + Path.GetFileName(workbook.Trim('"')) + "\"", "ribbon");
+
+            Assert.Contains("> activate " + Path.GetFileName(plain) + "\n> ribbon\nbtnOpen disabled\nbtnSignoff disabled\nbtnReCalculate disabled\nbtnCheckmark disabled\n", output.Replace("\r", string.Empty));
+            Assert.EndsWith("> ribbon\n" + Enabled + "\n", output.Replace("\r", string.Empty));
+        }
+
+        [Fact]
+        public void SaveAs_KeysThePaneManagerByTheNewName_AndKeepsTheButtons()
+        {
+            var saved = _host.Workbook();
+            var output = _host.Run("saveas " + saved, "ribbon", "select B2",
+                "formula =SolbenorText(\"Contact\", \"ContactName\")", "print", "new", "activate \"" + Path.GetFileName(saved.Trim('"')) + "\"", "ribbon");
 
             Assert.Equal("Acme Widgets Inc.", HostFixture.Cell(output, "B2"));
+            Assert.Contains("> ribbon\n" + Enabled + "\n> select B2", output.Replace("\r", string.Empty));
+            Assert.EndsWith("> ribbon\n" + Enabled + "\n", output.Replace("\r", string.Empty));
         }
 
         [Fact]

@@ -223,10 +223,16 @@ namespace BrabeVik.Views.Ribbon
 
         private void ApplicationOnWindowActivate(Workbook wb, Window wn)
         {
-            // This flag reflects the most recently opened workbook, not the one being activated.
-            if (!_isLocalApplicationDocument)
+            // A workbook outside the service's document path has no pane manager: its buttons are
+            // set as ApplicationOnWorkbookOpen sets them.
+            var manager = _collector.Find(wb);
+            if (manager == null)
             {
-                var manager = _collector[wb];
+                SetRibbonEnabled(false);
+                ChangeVisibilityForCheckmarkButton(false);
+            }
+            else
+            {
                 // Buttons are enabled only when the workbook belongs to the service and CtpManager
                 // currently allows them.
                 SetRibbonEnabled(manager.IsAnSolbenorWorkbook && CtpManager.IsRibbonButtonsEnabled);
@@ -331,12 +337,14 @@ namespace BrabeVik.Views.Ribbon
         {
             // A changed FullName after saving means Save As. For example, x.xlsx saved as y.xlsx
             // drops the manager under x.xlsx and registers one under y.xlsx, copying the service
-            // flag from the active workbook.
+            // flag from the old manager before it is removed.
             if (!_isWorkbookClosing && _currentWorkBookPath != wb.FullName)
             {
+                var isSolbenorWorkbook = _collector.Find(_currentWorkBookPath).IsAnSolbenorWorkbook;
                 ClearWorkbookMemory(_currentWorkBookPath);
                 _collector.AddPaneManager(wb);
-                _collector.Find(wb).IsAnSolbenorWorkbook = _collector.Find(ApplicationObject.ActiveWorkbook).IsAnSolbenorWorkbook;
+                _collector.Find(wb).IsAnSolbenorWorkbook = isSolbenorWorkbook;
+                SetRibbonEnabled(isSolbenorWorkbook && CtpManager.IsRibbonButtonsEnabled);
             }
 
             _isWorkbookClosing = false;
