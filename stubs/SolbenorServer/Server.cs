@@ -22,6 +22,8 @@ namespace SolbenorServer
         private readonly HttpListener _listener = new HttpListener();
         private readonly JObject _data;
         private readonly List<Route> _routes = new List<Route>();
+        /// <summary>Set before the listener closes: Mono's GetContext can fail with "Listener closed" while IsListening still reads true.</summary>
+        private volatile bool _closed;
 
         public Server(string dataFile, int port)
         {
@@ -124,6 +126,7 @@ namespace SolbenorServer
 
         public void Dispose()
         {
+            _closed = true;
             _listener.Close();
         }
 
@@ -136,7 +139,7 @@ namespace SolbenorServer
                     var context = _listener.GetContext();
                     ThreadPool.QueueUserWorkItem(_ => Handle(context));
                 }
-                catch (Exception) when (!_listener.IsListening)
+                catch (Exception) when (_closed || !_listener.IsListening)
                 {
                     return;
                 }
