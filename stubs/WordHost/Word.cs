@@ -739,14 +739,50 @@ namespace WordHost.Word
 
     public class CustomXMLPart
     {
+        private readonly XDocument _document;
+
         public CustomXMLPart(string xml)
         {
-            XML = xml;
+            _document = XDocument.Parse(xml);
         }
 
-        public string XML { get; }
+        public string XML => _document.ToString(SaveOptions.DisableFormatting);
 
-        public string NamespaceURI => XDocument.Parse(XML).Root.Name.NamespaceName;
+        public string NamespaceURI => _document.Root.Name.NamespaceName;
+
+        public CustomXMLNode DocumentElement => ComBridge.New<CustomXMLNode>(_document.Root);
+    }
+
+    /// <summary>A node of a custom XML part's XML.</summary>
+    public class CustomXMLNode
+    {
+        public CustomXMLNode(XNode node)
+        {
+            Node = node;
+        }
+
+        public XNode Node { get; }
+
+        public CustomXMLNodes ChildNodes => ComBridge.New<CustomXMLNodes>(((XElement)Node).Nodes().ToList());
+
+        /// <summary>Puts the element given as XML in the place of OldNode, a child of this node.</summary>
+        public void ReplaceChildSubtree(string XML, object OldNode)
+        {
+            ((CustomXMLNode)OldNode).Node.ReplaceWith(XElement.Parse(XML));
+        }
+    }
+
+    public class CustomXMLNodes
+    {
+        private readonly List<XNode> _nodes;
+
+        public CustomXMLNodes(List<XNode> nodes)
+        {
+            _nodes = nodes;
+        }
+
+        /// <summary>By number from 1.</summary>
+        public CustomXMLNode get_Item(int Index) => ComBridge.New<CustomXMLNode>(_nodes[Index - 1]);
     }
 
     /// <summary>The ribbon as the host shows it: a control invalidated here is asked for its state again.</summary>

@@ -3,19 +3,23 @@ using System.IO;
 using System.Linq;
 using System.Net.NetworkInformation;
 using System.Xml.Linq;
+using Newtonsoft.Json.Linq;
 using Xunit;
 
 namespace DorvaNix.Tests
 {
     /// <summary>
     /// The Solbenor stand-in with its shipped data on a free loopback port, and a copy of the add-in's settings pointed at
-    /// it; each session runs the host program with them, on a document of the shipped Acme project.
+    /// it; each session runs the host program with them, on a document of the shipped Acme project. The data gets a second
+    /// firm, whose banner logo is the first firm's square logo, with a session of its own.
     /// </summary>
     public sealed class HostFixture : IDisposable
     {
         public const string Session = "session local-session-0001";
+        public const string OtherFirmSession = "session other-firm-session";
         private readonly SolbenorServer.Server _server;
         private readonly string _config = Path.GetTempFileName();
+        private readonly string _data = Path.GetTempFileName();
         private readonly string _folder = "Test " + Guid.NewGuid().ToString("N");
         private int _documents;
 
@@ -26,7 +30,14 @@ namespace DorvaNix.Tests
             var config = XDocument.Load(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "DorvaNix.dll.config"));
             config.Descendants("add").Single(e => (string)e.Attribute("key") == "endpointBaseUri").SetAttributeValue("value", $"http://127.0.0.1:{port}/");
             config.Save(_config);
-            _server = new SolbenorServer.Server(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "SolbenorData.json"), port);
+            var data = JObject.Parse(File.ReadAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "SolbenorData.json")));
+            var firm = data["companies"][0].DeepClone();
+            firm["id"] = "firm-2";
+            firm["banner"] = firm["logo"];
+            ((JArray)data["companies"]).Add(firm);
+            ((JArray)data["sessions"]).Add(new JObject { ["id"] = "other-firm-session", ["companyId"] = "firm-2", ["contactId"] = "ct-dana" });
+            File.WriteAllText(_data, data.ToString());
+            _server = new SolbenorServer.Server(_data, port);
             _server.Start();
         }
 
@@ -47,6 +58,7 @@ namespace DorvaNix.Tests
         {
             _server.Dispose();
             File.Delete(_config);
+            File.Delete(_data);
             var folder = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.UserProfile), "AppData/Local/Minerex Calleria/Solbenor", _folder);
             if (Directory.Exists(folder)) Directory.Delete(folder, true);
         }

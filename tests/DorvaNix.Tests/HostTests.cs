@@ -1,6 +1,7 @@
 using System;
 using System.IO;
 using System.Linq;
+using System.Text.RegularExpressions;
 using Xunit;
 
 namespace DorvaNix.Tests
@@ -124,6 +125,17 @@ namespace DorvaNix.Tests
             var liveView = After(output, "click btnEditMode");
             Assert.Contains("body: Harbor & Lane " + DateTime.Now.AddDays(5).ToString("MM/dd/yyyy"), liveView);
             Assert.Contains("picture Firm_Square_Logo_", liveView);
+        }
+
+        [Fact]
+        public void ALogoCacheHoldingAnotherLogoTakesTheServersLogo()
+        {
+            var output = _host.Run(HostFixture.OtherFirmSession, _host.Open(), "click btnInsert", "choose field Logo", "choose logo Banner Logo", "insert",
+                HostFixture.Session, "insert", "print", "click btnEditMode", "click btnEditMode", "print");
+
+            // After the round trip the picture comes from the cache: the server's logo, as the last insert placed it.
+            var sizes = Regex.Matches(output, @"  picture \S+, (\d+) bytes").Cast<Match>().Select(m => m.Groups[1].Value).ToArray();
+            Assert.Equal(sizes[sizes.Length - 2], sizes[sizes.Length - 1]);
         }
 
         [Fact]

@@ -183,6 +183,10 @@ namespace DorvaNix.CustomProperties.Commands.Firm
           AddDocCache(mappingState.CustomPropertyName,
             newLogoData);
         }
+        else if (cacheLogoData != newLogoData)
+        {
+          ReplaceDocCache(mappingState.CustomPropertyName, newLogoData);
+        }
       }
     }
     /// <summary>
