@@ -177,6 +177,7 @@ namespace WordHost
                     TaskPane().DockPosition = Enum.Parse(ComBridge.AddInType("Microsoft.Office.Core.MsoCTPDockPosition"), "msoCTPDockPosition" + char.ToUpper(c[1][0]) + c[1].Substring(1));
                     break;
                 case "drag":
+                    ObreZo.Helpers.Extern.WindowUser32Helper.MovePaneWindow(TaskPane().Title, new ObreZo.Helpers.Extern.Location { Left = int.Parse(c[1]), Top = int.Parse(c[2]) });
                     Gma.System.MouseKeyHook.Hook.FinishDrag(new MouseEventArgs(MouseButtons.Left, 1, int.Parse(c[1]), int.Parse(c[2]), 0));
                     break;
                 case "copy":

@@ -141,13 +141,15 @@ namespace DorvaNix.Tests
         [Fact]
         public void InsertPaneTogglesAndKeepsItsLayout()
         {
-            File.Delete(Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.UserProfile), "AppData/Local/Minerex Calleria/Solbenor/WordUserConfig.json"));
-            var first = _host.Run(HostFixture.Session, _host.Open(), "click btnInsert", "pane", "dock floating", "click btnInsert", "pane");
+            var layout = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.UserProfile), "AppData/Local/Minerex Calleria/Solbenor/WordUserConfig.json");
+            File.Delete(layout);
+            var first = _host.Run(HostFixture.Session, _host.Open(), "click btnInsert", "pane", "dock floating", "drag 120 80", "click btnInsert", "pane");
             var second = _host.Run(HostFixture.Session, _host.Open(), "click btnInsert", "pane");
 
             Assert.Contains("pane \"Insert Sources\" shown, msoCTPDockPositionRight, 525x500", first);
             Assert.Contains("pane \"Insert Sources\" hidden, msoCTPDockPositionFloating", After(first, "pane"));
             Assert.Contains("pane \"Insert Sources\" shown, msoCTPDockPositionFloating, 525x500", second);
+            Assert.Contains("\"X\":120,\"Y\":80", File.ReadAllText(layout));
         }
 
         [Fact]
