@@ -287,7 +287,23 @@ namespace WordHost.Word
 
         public string CodeText { get; set; }
 
-        public string ResultText { get; set; } = string.Empty;
+        private string _resultText = string.Empty;
+
+        /// <summary>A selection after the field stays after it as its result changes, as in Word.</summary>
+        public string ResultText
+        {
+            get { return _resultText; }
+            set
+            {
+                var selection = Story.Document.Window.Selection;
+                lock (Story.Parts)
+                {
+                    var shift = selection.Story == Story && selection.Start >= Story.StartOf(this) + _resultText.Length ? value.Length - _resultText.Length : 0;
+                    _resultText = value;
+                    if (shift != 0) selection.MoveTo(Story, selection.Start + shift, selection.End + shift);
+                }
+            }
+        }
 
         public int Bold { get; set; }
 
