@@ -90,9 +90,10 @@ namespace DorvaNix.Tests
             var output = _host.Run("session no-such-session", _host.Open(), "click btnInsert", "choose field Name", "insert",
                 HostFixture.Session, "choose source Dates", "choose field Today Plus Days", "choose days 99999999", "insert", "print");
 
-            Assert.Contains("property Solbenor_Firm_Name = \"DorvaNix Error\"", output);
-            Assert.Contains("field { DOCPROPERTY Solbenor_Firm_Name \\* MERGEFORMAT } = \"DorvaNix Error\"", output);
-            Assert.Contains("property Solbenor_Dates_Today_+_99999999_Days = \"DorvaNix Error\"", output);
+            Assert.Contains("property Solbenor_Firm_Name = \"DorvaNix Error: Bad Request. Status code: 401. Reason: Unauthorized\"", output);
+            Assert.Contains("field { DOCPROPERTY Solbenor_Firm_Name \\* MERGEFORMAT } = \"DorvaNix Error: Bad Request. Status code: 401. Reason: Unauthorized\"", output);
+            Assert.Contains("property Solbenor_Dates_Today_+_99999999_Days = \"DorvaNix Error: Maximal date value was exceeded\"", output);
+            Assert.Contains("field { DOCPROPERTY Solbenor_Dates_Today_+_99999999_Days \\* MERGEFORMAT } = \"DorvaNix Error: Maximal date value was exceeded\"", output);
         }
 
         [Fact]

@@ -430,7 +430,7 @@ namespace DorvaNix.Properties {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to DorvaNix Error.
+        ///   Looks up a localized string similar to DorvaNix Error: {0}.
         /// </summary>
         public static string Solbenor_Error {
             get {
