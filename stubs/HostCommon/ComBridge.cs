@@ -8,6 +8,8 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
 using System.Reflection.Emit;
+using System.Runtime.ExceptionServices;
+using System.Threading;
 
 namespace HostCommon
 {
@@ -152,7 +154,10 @@ namespace HostCommon
             }
         }
 
-        /// <summary>Raises the event; arguments passed by reference (Cancel) come back in args.</summary>
+        /// <summary>
+        /// Raises the event; arguments passed by reference (Cancel) come back in args. As a COM event sink's failed call, a
+        /// handler's exception doesn't stop the other handlers or the host's operation: the host's thread reports it.
+        /// </summary>
         public void Raise(string eventName, params object[] args)
         {
             Delegate handlers;
@@ -161,7 +166,18 @@ namespace HostCommon
                 _handlers.TryGetValue(eventName, out handlers);
             }
 
-            handlers?.DynamicInvoke(args);
+            foreach (var handler in handlers?.GetInvocationList() ?? new Delegate[0])
+            {
+                try
+                {
+                    handler.DynamicInvoke(args);
+                }
+                catch (TargetInvocationException e) when (SynchronizationContext.Current != null)
+                {
+                    var error = ExceptionDispatchInfo.Capture(e.InnerException);
+                    SynchronizationContext.Current.Post(state => error.Throw(), null);
+                }
+            }
         }
     }
 }
