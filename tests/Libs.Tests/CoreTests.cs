@@ -107,6 +107,9 @@ namespace Libs.Tests
             var query = new NameValueCollection { { "a", "1" }, { "a", "2" } };
             Assert.Equal("1", query.AsDictionaryTakingOneValuePerKey()["a"]);
             Assert.Equal(new[] { "1", "2" }, query.AsKeyValuePairs().Select(p => p.Value));
+            var flagged = new NameValueCollection { { null, "flag" }, { "b", null } };
+            Assert.Equal(new Dictionary<string, string> { { "b", null } }, flagged.AsDictionaryTakingOneValuePerKey());
+            Assert.Equal(new[] { "flag", null }, flagged.AsKeyValuePairs().Select(p => p.Value));
             var map = new Dictionary<string, int>().AddSafe("x", 1).AddSafe("x", 2).Append(new Dictionary<string, int> { { "y", 3 } });
             Assert.Equal(2, map.GetSafe("x"));
             Assert.Equal(0, map.RemoveSafe("y").GetSafe("y"));

@@ -73,9 +73,14 @@ namespace MelvaBex.Bcl.Core.Extensions
 
             foreach (string key in source.AllKeys)
             {
+                if (key == null)
+                {
+                    continue;
+                }
+
                 var values = source.GetValues(key);
                 // Only the first value per key is kept: a=1&a=2 gives a → "1".
-                dictionary[key] = values.First();
+                dictionary[key] = values == null ? null : values.First();
             }
 
             return dictionary;
@@ -93,7 +98,7 @@ namespace MelvaBex.Bcl.Core.Extensions
             foreach (string key in source.AllKeys)
             {
                 // Yields one pair per value in stored order: a=1&a=2 gives (a,"1"), (a,"2").
-                foreach (string value in source.GetValues(key))
+                foreach (string value in source.GetValues(key) ?? new string[] { null })
                 {
                     dictionary.Add(new KeyValuePair<string, string>(key, value));
                 }
