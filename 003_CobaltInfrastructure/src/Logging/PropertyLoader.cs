@@ -83,6 +83,10 @@ namespace Cobalt.Infrastructure.Logging
 
 				int pos = 0;
 
+				typeof(System.Collections.Specialized.NameObjectCollectionBase)
+					.GetProperty("IsReadOnly", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
+					.SetValue(ConfigurationManager.AppSettings, false, null);
+
 				while (line != null)
 				{
 					pos = line.IndexOf('=');
