@@ -34,7 +34,6 @@ namespace MelvaBex.CoreServices.Web.Models.Common
         /// <summary>
         /// The identifier of the contact assigned to engagement.
         /// </summary>
-        [PropertyReadOnly]
         [DataMember(Name = "contactId")]
         public string ContactId { get; set; }
     }
