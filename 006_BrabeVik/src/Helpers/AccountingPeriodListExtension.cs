@@ -28,7 +28,7 @@ namespace BrabeVik.Helpers
 
             // Years are stamped onto the period objects themselves, so the caller's items are
             // changed as well.
-            periods = DetermineRelatedYearForPeriod(periods);
+            periods = DetermineRelatedYearForPeriod(new List<AccountingPeriod>(periods));
 
             foreach (var period in periods)
             {
@@ -62,14 +62,9 @@ namespace BrabeVik.Helpers
         {
             foreach (var period in periods)
             {
-                // Periods before the match are set to false, but the loop stops at the first
-                // match, so periods after it keep their earlier IsCurrent value.
+                // Every period other than the match is set to false, so earlier IsCurrent values
+                // are cleared.
                 period.IsCurrent = period.Id == currentPeriod.Id;
-
-                if (period.IsCurrent)
-                {
-                    break;
-                }
             }
         }
     }
