@@ -17,9 +17,8 @@ namespace BrabeVik.Helpers.Excel
     {
         private static readonly ILog Log = LogManager.GetLogger(MethodBase.GetCurrentMethod().DeclaringType);
         /// <summary>
-        /// Static, so it is shared by every instance and call; it is keyed by note text and only
-        /// cleared at the end of Calculate, so logos gathered on earlier sheets stay in it for
-        /// later sheets.
+        /// Static, so it is shared by every instance and call; it is keyed by note text and
+        /// cleared before each sheet and at the end of Calculate.
         /// </summary>
         private static readonly Dictionary<string, Comment> currentLogos = new Dictionary<string, Comment>();
 
@@ -49,6 +48,7 @@ namespace BrabeVik.Helpers.Excel
             for (int i = 1; i <= worksheetCount; i++)
             {
                 Worksheet worksheetData = workbook.Worksheets[i];
+                currentLogos.Clear();
                 var totalComments = worksheetData.Comments.Count;
                 try
                 {
@@ -138,8 +138,9 @@ namespace BrabeVik.Helpers.Excel
         {
             if (worksheet.Shapes.Count > 0)
             {
-                foreach (Shape shape in worksheet.Shapes)
+                for (int s = worksheet.Shapes.Count; s >= 1; s--)
                 {
+                    Shape shape = worksheet.Shapes._Default(s);
                     string picName = shape.Name;
                     if (shape.Type == Microsoft.Office.Core.MsoShapeType.msoPicture && !logoVariables.ContainsKey(picName))
                     {
