@@ -28,7 +28,13 @@ namespace BrabeVik.Helpers.Excel
             var result = true;
             // CountLarge is used because Count overflows on very large selections; dynamic allows
             // the value to be compared with the limit.
-            dynamic countLarge = (BrabeVikRibbon.ApplicationObject.Selection as Range).CountLarge;
+            var selectedRange = BrabeVikRibbon.ApplicationObject.Selection as Range;
+            if (selectedRange == null)
+            {
+                return false;
+            }
+
+            dynamic countLarge = selectedRange.CountLarge;
             // Selections at or above the limit ask for confirmation, and anything but OK blocks
             // the operation.
             if (countLarge >= LargeOperationLimit)
