@@ -117,9 +117,9 @@ namespace BrabeVik.Helpers.Excel
 
         private string GenerateKey(string fullName)
         {
-            // ASCII encoding turns non-ASCII path characters into '?', so paths that differ only
-            // in such characters map to the same key.
-            var hashBytes = MD5.Create().ComputeHash(Encoding.ASCII.GetBytes(fullName));
+            // UTF-8 encoding keeps non-ASCII path characters, so paths that differ only
+            // in such characters map to different keys.
+            var hashBytes = MD5.Create().ComputeHash(Encoding.UTF8.GetBytes(fullName));
             var hashString = new StringBuilder();
             // Bytes are written last to first, so the key is the reversed-order hex of the digest:
             // 32 uppercase hex characters.
