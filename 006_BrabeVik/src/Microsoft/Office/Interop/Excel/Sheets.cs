@@ -11,6 +11,7 @@ namespace Microsoft.Office.Interop.Excel
 
 	[ComImport,
 		Guid("000208D7-0000-0000-C000-000000000046"),
+		InterfaceType(ComInterfaceType.InterfaceIsIDispatch),
 		TypeIdentifier()
 	]
 	public interface Sheets : System.Collections.IEnumerable
