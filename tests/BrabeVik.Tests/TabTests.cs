@@ -35,10 +35,13 @@ namespace BrabeVik.Tests
         public void FormulaTab_InsertsItsRowsJoinedByOperators_AndUpdateRewritesTheirPeriod()
         {
             var output = _host.Run("tab formula", "row add", "choose row 1 detail 1000", "choose row 1 type Balance", "row add", "choose row 2 source \"Net Income\"",
-                "choose row 2 type Balance", "choose period YTD", "select C3", "insert", "print", "choose period 1PA", "update", "print");
+                "choose row 2 type Balance", "choose period YTD", "select C3", "insert", "print", "choose period 1PA", "update", "print",
+                "select D3", "formula =SolbenorAmount(\"Account\", \"1000\", \"Cash\", \"Balance\", \"Unadjusted\", \"YTD\", \"CY\") * 2", "choose period 1PA", "update",
+                "print");
 
             Assert.Contains("    C3 =SolbenorAmount(\"Account\", \"1000\", \"Cash\", \"Balance\", \"Unadjusted\", \"YTD\", \"CY\") + SolbenorAmount(\"NetIncome\", \"\", \"\", \"Balance\", \"Unadjusted\", \"YTD\", \"CY\")   -> -6000", output);
             Assert.Contains("    C3 =SolbenorAmount(\"Account\", \"1000\", \"Cash\", \"Balance\", \"Unadjusted\", \"1PA\", \"CY\") + SolbenorAmount(\"NetIncome\", \"\", \"\", \"Balance\", \"Unadjusted\", \"1PA\", \"CY\") -> ", output);
+            Assert.Contains("    D3 =SolbenorAmount(\"Account\", \"1000\", \"Cash\", \"Balance\", \"Unadjusted\", \"1PA\", \"CY\") * 2 -> 9000", output);
         }
 
         [Fact]

@@ -5,6 +5,7 @@ using BrabeVik.Handlers.FormulaHandler;
 using BrabeVik.Helpers;
 using BrabeVik.Parser.Lexeme;
 using BrabeVik.ViewModels.Contracts;
+using System;
 using System.Collections.Generic;
 
 namespace BrabeVik.Parser
@@ -36,9 +37,17 @@ namespace BrabeVik.Parser
 		{
 			IEnumerable<SolbenorFormulaToken> tokens = _solbenorFormulaParser.Tokenize(inputSolbenorFormula);
 			string result = string.Empty;
+			int position = inputSolbenorFormula.StartsWith("=") ? 1 : 0;
 
 			foreach (SolbenorFormulaToken token in tokens)
 			{
+				int tokenStart = inputSolbenorFormula.IndexOf(token.Value, position, StringComparison.Ordinal);
+				if (tokenStart >= 0)
+				{
+					result += inputSolbenorFormula.Substring(position, tokenStart - position).Trim();
+					position = tokenStart + token.Value.Length;
+				}
+
 				string updatedToken;
 				// Only amount tokens are rebuilt; operators pass through unchanged.
 				if (token.Token == TokenType.SolbenorAmount)
@@ -58,8 +67,12 @@ namespace BrabeVik.Parser
 				result += updatedToken;
 			}
 
-			// Text outside recognised tokens, such as numbers or cell references, is not a token
-			// and does not reach the result.
+			// Text outside recognised tokens, such as numbers or cell references, is copied as it is.
+			if (position < inputSolbenorFormula.Length)
+			{
+				result += inputSolbenorFormula.Substring(position).Trim();
+			}
+
 			return "=" + result;
 		}
 
