@@ -37,6 +37,10 @@ namespace BrabeVik.Periods
             }
 
             _currentPeriod = FindCurrentPeriod(periodsAsDictionary);
+            if (_currentPeriod == null)
+            {
+                return result;
+            }
             // The current period's year decides how many slots both trees get, even if the
             // selected year has more or fewer periods.
             var periodsCountForCurrentYear = periodsAsDictionary[_currentPeriod.RelatedYearTaxCode].Count;
@@ -97,8 +101,8 @@ namespace BrabeVik.Periods
             // 4, it walks indexes 2, 1, 0, giving "1PA" to the third period.
             var numberOfPriorPeriod = currentPeriod.SequenceNumber - 1;
 
-            // With the current period at 1 or 2, only the first period of the selected year is
-            // taken.
+            // With the current period at 2, only the first period of the selected year is
+            // taken; at 1, none is taken.
             if (numberOfPriorPeriod > 1)
             {
                 for (var i = numberOfPriorPeriod - 1; i >= 0; i--)
@@ -107,7 +111,7 @@ namespace BrabeVik.Periods
                     result.Add(CreateKeyForPriorPeriod(position), groupedPeriods[yearTaxCode].ElementAtOrDefault(i));
                 }
             }
-            else
+            else if (numberOfPriorPeriod == 1)
             {
                 position++;
                 result.Add(CreateKeyForPriorPeriod(position), groupedPeriods[yearTaxCode].ElementAtOrDefault(0));
