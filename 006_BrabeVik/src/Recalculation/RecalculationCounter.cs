@@ -16,6 +16,7 @@ namespace BrabeVik.Recalculation
 	{
 		private static volatile int _executed;
 		private static volatile int _max;
+		private static readonly object _incrementLock = new object();
 
 		public static event EventHandler<RecalculationCounterEventArgs> CounterIncremented;
 
@@ -54,11 +55,14 @@ namespace BrabeVik.Recalculation
 
 		private static void IncrementExecuted()
 		{
-			// Interlocked keeps concurrent increments from being lost; the checks that follow read
-			// the counters separately.
-			Interlocked.Increment(ref _executed);
-			InvokeCounterIncrementedEvent();
-			InvokeRecalculationIsEndedEvent();
+			// Interlocked keeps concurrent increments from being lost; the lock keeps the checks
+			// that follow and the reset together with the increment.
+			lock (_incrementLock)
+			{
+				Interlocked.Increment(ref _executed);
+				InvokeCounterIncrementedEvent();
+				InvokeRecalculationIsEndedEvent();
+			}
 		}
 
 		private static void InvokeCounterIncrementedEvent()
