@@ -37,8 +37,8 @@ namespace BrabeVik.Views.NotificationWindow
         }
 
         /// <summary>
-        /// The image is loaded on a separate thread. When pictureBox1 belongs to another thread,
-        /// that thread marshals the assignment through Invoke.
+        /// When pictureBox1 belongs to another thread, a separate thread marshals the assignment
+        /// through Invoke; otherwise the image is set directly on the owning thread.
         /// </summary>
         private void LoaderOn()
         {
@@ -48,13 +48,12 @@ namespace BrabeVik.Views.NotificationWindow
                 {
                     pictureBox1.Invoke((MethodInvoker)SetupLoader);
                 });
+                _loaderThread.Start();
             }
             else
             {
-                _loaderThread = new Thread(SetupLoader);
+                SetupLoader();
             }
-
-            _loaderThread.Start();
         }
 
         /// <summary>
@@ -65,7 +64,7 @@ namespace BrabeVik.Views.NotificationWindow
         {
             try
             {
-                _loaderThread.Abort();
+                _loaderThread?.Abort();
             }
             catch (ThreadAbortException)
             {
