@@ -17,6 +17,8 @@ namespace BrabeVik.Views.NotificationWindow
         private static Thread _thread;
         private static BatchingWindow _batchingWindow;
         private static NativeWindow _nativeWindow;
+        private static readonly object SyncRoot = new object();
+        private static int _showGeneration;
         public static void ShowNotificationWindow()
         {
             if (_batchingWindow == null || _batchingWindow.IsDisposed)
@@ -24,14 +26,33 @@ namespace BrabeVik.Views.NotificationWindow
                 // The form is built on a worker thread, but Show runs on the ribbon's thread
                 // through Send, parented to Excel's window. Send blocks the worker until Show
                 // returns.
+                int generation;
+                lock (SyncRoot)
+                {
+                    generation = ++_showGeneration;
+                }
                 _thread = new Thread(() =>
                 {
-                    _batchingWindow = new BatchingWindow();
+                    var batchingWindow = new BatchingWindow();
 
-                    _nativeWindow = NativeWindowHandleProvider.GetNativeWindow(BrabeVikRibbon.ApplicationObject);
+                    var nativeWindow = NativeWindowHandleProvider.GetNativeWindow(BrabeVikRibbon.ApplicationObject);
                     BrabeVikRibbon.MainThreadSynchronizationContext.Send(c =>
                     {
-                        _batchingWindow.Show(_nativeWindow);
+                        lock (SyncRoot)
+                        {
+                            if (generation == _showGeneration)
+                            {
+                                _batchingWindow = batchingWindow;
+                                _nativeWindow = nativeWindow;
+                            }
+                        }
+                        if (_batchingWindow != batchingWindow)
+                        {
+                            batchingWindow.Dispose();
+                            NativeWindowHandleProvider.ReleaseNativeWindow(nativeWindow);
+                            return;
+                        }
+                        batchingWindow.Show(nativeWindow);
                     }, null);
                 });
                 _thread.Start();
@@ -45,7 +66,13 @@ namespace BrabeVik.Views.NotificationWindow
 
         private static void CloseWindow()
         {
-            if (_batchingWindow != null)
+            bool hasWindow;
+            lock (SyncRoot)
+            {
+                _showGeneration++;
+                hasWindow = _batchingWindow != null;
+            }
+            if (hasWindow)
             {
                 Log.Debug($" {nameof(BatchingWindowManager)} - {nameof(CloseWindow)}: Closing.");
 
