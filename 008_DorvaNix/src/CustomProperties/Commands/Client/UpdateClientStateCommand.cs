@@ -42,8 +42,8 @@ namespace DorvaNix.CustomProperties.Commands.Client
             // Takes the first address flagged primary; no primary address, or no addresses, gives
             // null.
             var primaryAddress = contactInfo?.Addresses?.FirstOrDefault(address => address.IsPrimary);
-            // StateProvince itself is not null-checked, so a primary address without one throws.
-            var state = primaryAddress?.StateProvince.Name;
+            // A primary address without a state or province gives null.
+            var state = primaryAddress?.StateProvince?.Name;
 
             CustomDocumentPropertyUtil.UpdatePropertyDuringCommandProcessing(state, mappingState);
         }
