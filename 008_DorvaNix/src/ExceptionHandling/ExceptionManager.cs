@@ -114,11 +114,17 @@ namespace DorvaNix.ExceptionHandling
       }
 
       var application = SolbenorRibbon.Application;
-      // If Refresh throws, screen updating stays off; the exception goes to the outer catch in
+      // If Refresh throws, screen updating is restored; the exception goes to the outer catch in
       // Catch.
       application.ManageScreenUpdating(false);
-      _fieldValuesRefresher.Refresh(application.ActiveDocument);
-      application.ManageScreenUpdating(true);
+      try
+      {
+        _fieldValuesRefresher.Refresh(application.ActiveDocument);
+      }
+      finally
+      {
+        application.ManageScreenUpdating(true);
+      }
     }
   }
 }
