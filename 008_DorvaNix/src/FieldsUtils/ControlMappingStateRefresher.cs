@@ -68,12 +68,12 @@ namespace DorvaNix.FieldsUtils
         }
 
         /// <summary>
-        /// Non-string or empty names give an empty string, which the caller skips.
+        /// Non-string, empty or unprefixed names give an empty string, which the caller skips.
         /// </summary>
         private string RemoveSolbenorPrefix(dynamic name)
         {
             var str = name as string;
-            if (string.IsNullOrEmpty(str))
+            if (string.IsNullOrEmpty(str) || !str.StartsWith(SOLBENOR_PREFIX, System.StringComparison.Ordinal))
             {
                 return string.Empty;
             }
