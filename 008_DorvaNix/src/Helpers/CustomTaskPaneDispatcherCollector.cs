@@ -91,12 +91,12 @@ namespace DorvaNix.Helpers
         }
 
         /// <summary>
-        /// ASCII encoding turns non-ASCII path characters into "?", so such paths can share a key.
+        /// UTF-8 encoding keeps non-ASCII path characters distinct, so such paths get different keys.
         /// </summary>
         private string GenerateKey(string fullName)
         {
             var md5 = MD5.Create();
-            var hash = md5.ComputeHash(Encoding.ASCII.GetBytes(fullName));
+            var hash = md5.ComputeHash(Encoding.UTF8.GetBytes(fullName));
 
             var builder = new StringBuilder();
             // Bytes are written in reverse order; keys only need to be consistent within this
