@@ -36,15 +36,14 @@ namespace DorvaNix.Helpers
                         return address.City;
 
                     case AddressDetail.Country:
-                        // Only the name is null-coalesced; Country itself is dereferenced
-                        // directly.
-                        return address.Country.Name ?? string.Empty;
+                        // Both Country and its name are null-checked.
+                        return address.Country?.Name ?? string.Empty;
 
                     case AddressDetail.County:
                         return address.County;
 
                     case AddressDetail.State:
-                        return address.StateProvince.Name ?? string.Empty;
+                        return address.StateProvince?.Name ?? string.Empty;
 
                     case AddressDetail.Street:
                         return address.Street;
@@ -52,7 +51,7 @@ namespace DorvaNix.Helpers
                     case AddressDetail.Zip:
                         return address.PostalCode;
 
-                    // AddressType is null-checked here, unlike Country and StateProvince above.
+                    // AddressType is null-checked here, like Country and StateProvince above.
                     case AddressDetail.Type:
                         return address.AddressType?.Name ?? string.Empty;
 
