@@ -23,11 +23,11 @@ namespace Microsoft.Office.Interop.Word
       get;
     }
 
-    [DispId(1)]
+    [DispId(1000)]
     Microsoft.Office.Interop.Word.Application Application
     {
       [MethodImpl(MethodImplOptions.InternalCall)]
-      [DispId(1)]
+      [DispId(1000)]
       [return: MarshalAs(UnmanagedType.Interface)]
       get;
     }
