@@ -72,9 +72,15 @@ namespace DorvaNix.Recalculation
             // the next run starts empty.
             return Task.WhenAll(_pendingTasks).ContinueWith(task =>
             {
-                RefreshFieldsIfNeeded();
-                _hyperlinkFields = new ConcurrentBag<Field>();
-                _pendingTasks = new ConcurrentBag<Task>();
+                try
+                {
+                    RefreshFieldsIfNeeded();
+                }
+                finally
+                {
+                    _hyperlinkFields = new ConcurrentBag<Field>();
+                    _pendingTasks = new ConcurrentBag<Task>();
+                }
                 if (task.IsFaulted)
                 {
                     Logger.Error($"Recalculation Encountered an error. Reason: {task.Exception.InnerException}");
@@ -211,11 +217,17 @@ namespace DorvaNix.Recalculation
             else
             {
                 // Screen updating is switched off while fields are refreshed and hyperlinks
-                // rebuilt, then switched back on. An exception in between skips the re-enable.
+                // rebuilt, then switched back on, even when an exception occurs in between.
                 ManageScreenUpdating(false);
-                _fieldValuesRefresher.Refresh(SolbenorRibbon.Application.ActiveDocument);
-                _hyperlinkDispatcher.Rebuild(_hyperlinkFields);
-                ManageScreenUpdating();
+                try
+                {
+                    _fieldValuesRefresher.Refresh(SolbenorRibbon.Application.ActiveDocument);
+                    _hyperlinkDispatcher.Rebuild(_hyperlinkFields);
+                }
+                finally
+                {
+                    ManageScreenUpdating();
+                }
             }
         }
 
