@@ -65,7 +65,7 @@ namespace DorvaNix.Recalculation
                 if (ProgressForm != null && ProgressForm.InvokeRequired)
                     ProgressForm.Invoke(
                         (MethodInvoker)(() => { if (ProgressForm != null && !ProgressForm.Disposing) ProgressForm.Close(); }));
-                else
+                else if (ProgressForm != null)
                     ProgressForm.Close();
                 // Cleared only after Close, so the Closing handler sees a completed run and leaves
                 // pending requests running.
