@@ -9,15 +9,11 @@ namespace DorvaNix.ViewModel.Behaviour.Refreshing
         public Field Find(Selection selection)
         {
             Field foundField = null;
-            Fields fields = selection.Fields;
-            // While a header or footer is being edited, its fields replace the main selection's
-            // fields as the set searched.
-            GetFieldFromCurrentlyEditedHeaderFooter(selection, ref fields);
-            // This tests the selection's own field count, not the header or footer fields that may
-            // have replaced it above.
+            // The selection's own fields are searched, also while a header or footer is being
+            // edited.
             if (selection.Fields.Count > 0)
             {
-                SearchInSelectedRange(fields, ref foundField);
+                SearchInSelectedRange(selection.Fields, ref foundField);
             }
             else
             {
