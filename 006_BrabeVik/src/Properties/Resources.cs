@@ -39,7 +39,7 @@ namespace BrabeVik.Properties
 			}
 		}
 
-		internal static global::System.Drawing.Bitmap VAyR => (global::System.Drawing.Bitmap)ResourceManager.GetObject("VAyR", resourceCulture);
+		internal static global::System.Drawing.Bitmap Loader => (global::System.Drawing.Bitmap)ResourceManager.GetObject("Loader", resourceCulture);
 
 		internal Resources()
 		{

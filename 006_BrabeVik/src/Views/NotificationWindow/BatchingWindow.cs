@@ -74,7 +74,7 @@ namespace BrabeVik.Views.NotificationWindow
 
         private void SetupLoader()
         {
-            pictureBox1.Image = Resources.VAyR;
+            pictureBox1.Image = Resources.Loader;
         }
 
         protected override void Dispose(bool disposing)

@@ -24,7 +24,7 @@ namespace BrabeVik.Views.NotificationWindow
             StartPosition = FormStartPosition.CenterScreen;
             // The wait cursor set here is reset to the arrow in OnFormClosing.
             Cursor.Current = Cursors.WaitCursor;
-            pictureBox1.Image = Resources.VAyR;
+            pictureBox1.Image = Resources.Loader;
         }
 
         protected override void OnFormClosing(FormClosingEventArgs e)
