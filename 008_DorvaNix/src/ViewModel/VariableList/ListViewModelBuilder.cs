@@ -99,9 +99,9 @@ namespace DorvaNix.ViewModel.VariableList
                         ? Enumerable.Empty<string>()
                         : ComplexFieldsToSourceMapping.SingleOrDefault(x => x.Key.Contains(sourceName)).Value;
 
-                    foreach (string cCOrderedfieldName in currentSourceComplexMapping)
+                    foreach (string complexFieldName in currentSourceComplexMapping)
                     {
-                        orderedfieldName = cCOrderedfieldName;
+                        orderedfieldName = complexFieldName;
 
                         CollectVariable(translatedSourceName, variablesModelsForSource, orderedfieldName, documentSourceVariables);
                     }
@@ -111,9 +111,9 @@ namespace DorvaNix.ViewModel.VariableList
                     {
                         var currentSourceComplexLogoMapping = ComplexFieldsLogoToSourceMapping.SingleOrDefault(x => x.Key.Contains(sourceName)).Value;
 
-                        foreach (string cLOrderedfieldName in currentSourceComplexLogoMapping)
+                        foreach (string logoFieldName in currentSourceComplexLogoMapping)
                         {
-                            orderedfieldName = cLOrderedfieldName;
+                            orderedfieldName = logoFieldName;
 
                             CollectVariable(translatedSourceName, variablesModelsForSource, orderedfieldName, documentSourceVariables);
                         }
