@@ -11,17 +11,14 @@ namespace MelvaBex.CoreServices.Web.Models
         /// <summary>Initializes a new instance of the <see cref="ReportProfile"/> class.</summary>
         public ReportProfileV1Dto()
         {
-            // Stamps version "1" to match the v1 namespace. CompanyId is marked required, so a
-            // profile cannot be sent without a company, even though the member comments describe a
-            // firm-level case where both company and employee are null. EmployeeId is optional.
-            // StartDate and EndDate are validated as date-times, not plain dates. The comments tie
-            // them to a custom date range, but nothing in this class enforces that link to
-            // ReportDateRange.
+            // Stamps version "1" to match the v1 namespace. CompanyId and EmployeeId are optional,
+            // so a firm-level profile leaves both null. StartDate and EndDate are validated as
+            // date-times, not plain dates. The comments tie them to a custom date range, but
+            // nothing in this class enforces that link to ReportDateRange.
             ApiVersion = "1";
         }
 
         /// <summary>Gets or sets a reference to the company if this is a company report profile. If both employee and company is null, this user must have that scope at the firm level in order to use it.</summary>
-        [PropertyRequired]
         [PropertyStringAsGuid]
         [DataMember(Name = "companyId")]
         public string CompanyId { get; set; }

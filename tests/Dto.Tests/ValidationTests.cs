@@ -41,6 +41,8 @@ namespace Dto.Tests
         {
             Assert.Equal(new[] { Error("RequiredError", "ID is required.") }, Errors(new BankAccountV1Dto { Name = "Main" }));
             Assert.Empty(Errors(new BankAccountV1Dto { Code = "B1", Name = "Main", CompanyId = Guid }));
+            // A firm-level report profile names neither a company nor an employee.
+            Assert.Empty(Errors(new ReportProfileV1Dto { Name = "Firm" }));
         }
 
         [Fact]
