@@ -31,10 +31,12 @@ namespace BrabeVik.Tests
         public void WorkbookOutsideTheSolbenorFolders_DisablesTheRibbonAndItsFormulasShowNotAvailable()
         {
             var output = _host.Host(HostFixture.Session, "open " + Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".xlsx"), "ribbon",
-                "select B2", "formula =SolbenorText(\"Contact\", \"ContactName\")", "print", "save", "close", "print");
+                "select B2", "formula =SolbenorText(\"Contact\", \"ContactName\")", "print", "save",
+                "saveas " + Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".xlsx"), "close", "print");
 
             Assert.Contains("btnOpen disabled\nbtnSignoff disabled\nbtnReCalculate disabled\nbtnCheckmark disabled", output.Replace("\r", string.Empty));
             Assert.Equal("#N/A", HostFixture.Cell(output, "B2"));
+            Assert.DoesNotContain("error:", output);
             Assert.EndsWith("> print\nno workbook\n", output.Replace("\r", string.Empty));
         }
 

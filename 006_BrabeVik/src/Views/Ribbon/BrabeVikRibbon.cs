@@ -337,8 +337,9 @@ namespace BrabeVik.Views.Ribbon
         {
             // A changed FullName after saving means Save As. For example, x.xlsx saved as y.xlsx
             // drops the manager under x.xlsx and registers one under y.xlsx, copying the service
-            // flag from the old manager before it is removed.
-            if (!_isWorkbookClosing && _currentWorkBookPath != wb.FullName)
+            // flag from the old manager before it is removed. A workbook without a manager keeps
+            // none.
+            if (!_isWorkbookClosing && _currentWorkBookPath != wb.FullName && _collector.Find(_currentWorkBookPath) != null)
             {
                 var isSolbenorWorkbook = _collector.Find(_currentWorkBookPath).IsAnSolbenorWorkbook;
                 ClearWorkbookMemory(_currentWorkBookPath);
@@ -418,9 +419,13 @@ namespace BrabeVik.Views.Ribbon
             SetRibbonEnabled(false);
             ChangeVisibilityForCheckmarkButton(false);
             var paneManager = _collector.Find(fullName);
-            paneManager.IsVisible = false;
-            // The pane config is saved before the manager is removed from the collector.
-            paneManager.SavePaneConfig();
+            // A workbook outside the service's document path has no pane manager to close.
+            if (paneManager != null)
+            {
+                paneManager.IsVisible = false;
+                // The pane config is saved before the manager is removed from the collector.
+                paneManager.SavePaneConfig();
+            }
             _collector.RemovePaneManager(fullName);
         }
 
