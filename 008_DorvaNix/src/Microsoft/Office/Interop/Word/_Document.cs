@@ -87,11 +87,11 @@ namespace Microsoft.Office.Interop.Word
     /// <summary>
     /// The full path including the file name.
     /// </summary>
-    [DispId(29)]
+    [DispId(28)]
     string FullName
     {
       [MethodImpl(MethodImplOptions.InternalCall)]
-      [DispId(29)]
+      [DispId(28)]
       [return: MarshalAs(UnmanagedType.BStr)]
       get;
     }
