@@ -101,6 +101,24 @@ namespace BrabeVik.Tests
             Assert.Contains("    E5 =SolbenorText(\"Firm\", \"BannerLogo\") ->  (note: Sheet1-BannerLogo0)", output);
             Assert.Contains("    picture Sheet1-BannerLogo0 at 192,60, 24x6", output);
             Assert.Contains("  xml part tr:solbenor-logo-data:Sheet1-BannerLogo0", output);
+
+            // On a sheet whose name has a space, and with a cache that can't be written, which leaves no temporary file.
+            output = Logo("{\"Sheets\":[{\"Name\":\"Trial Balance\"}]}");
+            Assert.Contains("    E5 =SolbenorText(\"Firm\", \"BannerLogo\") ->  (note: Trial Balance-BannerLogo0)", output);
+            Assert.Contains("  xml part tr:solbenor-logo-data:Trial Balance-BannerLogo0", output);
+            var part = "\"<BannerLogo0 xmlns=\\\"tr:solbenor-logo-data:Sheet1-BannerLogo0\\\">x</BannerLogo0>\"";
+            output = Logo("{\"Sheets\":[{\"Name\":\"Sheet1\"}],\"Parts\":[" + part + "," + part + "]}");
+            Assert.Equal("***", HostFixture.Cell(output, "E5"));
+            Assert.False(File.Exists(Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData), "SolbenorAddIn\\BannerLogo0")));
+        }
+
+        private string Logo(string workbookFile)
+        {
+            var workbook = _host.Workbook();
+            var file = workbook.Trim('"').Replace("~", Environment.GetFolderPath(Environment.SpecialFolder.UserProfile));
+            Directory.CreateDirectory(Path.GetDirectoryName(file));
+            File.WriteAllText(file, workbookFile);
+            return _host.Host(HostFixture.Session, _host.Open(workbook), "select E5", "formula =SolbenorText(\"Firm\", \"BannerLogo\")", "print");
         }
 
         [Fact]

@@ -2,6 +2,7 @@ using System;
 using System.Drawing;
 using System.IO;
 using System.Threading.Tasks;
+using System.Xml;
 using System.Xml.Linq;
 using log4net;
 using Microsoft.Office.Core;
@@ -117,26 +118,32 @@ namespace BrabeVik.Helpers
                 createdImage.Save(imagePath);
                 File.SetAttributes(imagePath, FileAttributes.Hidden);
 
-                // A new picture is added unless this is a recalculation and a matching shape
-                // already exists.
-                if (!recalcing || matchedShape == null)
+                try
                 {
-                    // AddPicture may add the sheet-name prefix, and the cache is then written
-                    // under that prefixed name.
-                    logoType = AddPicture(imagePath, logoType, worksheet);
-
-                    if (!ProtectedDocumentGuard.IsTesting)
+                    // A new picture is added unless this is a recalculation and a matching shape
+                    // already exists.
+                    if (!recalcing || matchedShape == null)
                     {
-                        WriteLogoCache(logoType, base64StringImage);
+                        // AddPicture may add the sheet-name prefix, and the cache is then written
+                        // under that prefixed name.
+                        logoType = AddPicture(imagePath, logoType, worksheet);
+
+                        if (!ProtectedDocumentGuard.IsTesting)
+                        {
+                            WriteLogoCache(logoType, base64StringImage);
+                        }
+                    }
+                    else if (matchedShape != null)
+                    {
+                        ReplacePicture(imagePath, logoType, worksheet, matchedShape);
                     }
                 }
-                else if (matchedShape != null)
+                finally
                 {
-                    ReplacePicture(imagePath, logoType, worksheet, matchedShape);
+                    // The hidden temporary file is deleted even when a step above fails, so the
+                    // next save does not meet it.
+                    File.Delete(imagePath);
                 }
-
-                // The temporary file is deleted only when every step above succeeds.
-                File.Delete(imagePath);
             }
         }
 
@@ -235,7 +242,9 @@ namespace BrabeVik.Helpers
         private static void WriteLogoCache(string logoType, string data)
         {
             var partNamespace = XMLPartNS + logoType;
-            var root = new XElement(XName.Get(logoType, partNamespace), data);
+            // The prefixed sheet name may hold characters that an element name cannot, such as
+            // a space; the cache is read by its namespace and value, not by this name.
+            var root = new XElement(XName.Get(XmlConvert.EncodeLocalName(logoType), partNamespace), data);
             CustomXMLNode currentLogoNode;
 
             // An existing part is updated in place, so at most one part per namespace remains,
